@@ -1,0 +1,6 @@
+namespace Calrenix.Common
+{
+	using System;
+
+	public enum DateType { Date, DateTime }
+}

@@ -1,0 +1,4 @@
+namespace Calrenix.Common
+{
+	public enum Eff4DbAction { Add, Update, Delete }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Data.SqlTypes;
+using Calrenix.Model;
+
+namespace Calrenix.Model.EffSystem
+{
+	/// <summary>
+	/// Typed view over one unit record. Every read and write goes straight to the wrapped entity,
+	/// and the wrapper holds no other state.
+	/// </summary>
+	public class SyUnitWrapper : IEntityWrapper
+	{
+        private IEntity _entity;
+
+		public SyUnitWrapper(IEntity entity)
+		{
+			_entity = entity;
+		}
+
+		public virtual IEntity IEntity
+		{
+			get { return _entity; }
+		}
+        
+		public virtual int UnitId
+		{
+			// A null field reads as 0, so check IsUnitIdNull before treating 0 as a real id.
+			get { return Convert.ToInt32(_entity["UnitId"]); }
+			set { _entity["UnitId"] = value; }
+		}
+
+		/// <summary>
+		///  Provides information about whether the value for field 'UnitId' is NULL
+		/// </summary>
+		/// <returns>true if the value for field 'UnitId' is NULL</returns>
+		 public virtual bool IsUnitIdNull()
+		 {
+			 // Empty text counts as null as well, because the getter would throw on it.
+			 return (_entity["UnitId"] == null || _entity["UnitId"].ToString() == string.Empty);
+		 }
+
+		public virtual string Name
+		{
+			get { return (string) _entity["Name"]; }
+			set { _entity["Name"] = value; }
+		}
+
+		/// <summary>
+		///  Provides information about whether the value for field 'Name' is NULL
+		/// </summary>
+		/// <returns>true if the value for field 'Name' is NULL</returns>
+		 public virtual bool IsNameNull()
+		 {
+			 return (_entity["Name"] == null);
+		 }
+
+		/// <summary>
+		///  Provides information about whether the value for field 'Name' is empty
+		/// </summary>
+		/// <returns>true if the value for field 'Name' is NULL or empty</returns>
+		 public virtual bool IsNameEmtpy()
+		 {
+			 return (_entity["Name"] == null || (string)_entity["Name"] == string.Empty);
+		 }
+	}
+}

@@ -1,0 +1,441 @@
+namespace Calrenix.Model
+{
+
+	/// <summary>
+	/// Holds one fixed identifier for each record type, as a string in GUID form. Because these are
+	/// const fields, C# copies each value into every assembly that references it at compile time.
+	/// If a value changes here, assemblies built against the old value keep the old one until they
+	/// are rebuilt. The values are also likely stored outside the program, so changing one can
+	/// break lookups even after a full rebuild.
+	/// </summary>
+	public class EntityGuid
+	{
+		/// <summary>
+		/// Names keep several conventions side by side, such as prefixed PascalCase, upper case
+		/// with underscores, and bare upper case. Callers refer to these exact names, so renaming a
+		/// member breaks them even if the value stays the same.
+		/// </summary>
+		public const string AcAntipassBackWizardCondition = "59567aa3-3429-4e3e-b5c3-1c9fe7a9da5c";
+		public const string AcAppliedSchedule = "d3e6f076-8259-4a9c-b33e-a6c270ac1034";
+		public const string ACC_SCHED_OVERRIDE = "50c05866-f0f8-4220-a6e5-c82b0ece3b62";
+		public const string ACC_TEMPL_PROPS = "87d1f3d2-b1fa-462a-ad41-9d291e77dd5c";
+		public const string ACC_WEEK = "8d436260-d39c-4eab-a3bb-1908a9aa9217";
+		public const string AcCompany = "78c00bf4-04cd-406e-93b6-62638bee289c";
+		public const string AcDataProfileEmployeeRule = "89345aad-95ff-49ca-a6ec-884af9679496";
+		public const string AcDataProfileGroupRule = "e806b4f3-b5d2-4732-bbed-66f040880851";
+		public const string AcDataProfileRuleGroup = "ceb244c9-1820-4964-909c-73b3ab89aaac";
+		public const string AcDataProfileRuleZone = "97eb96b1-87b2-4fbd-b6b1-00f5f6d8eb6d";
+		public const string AcDataProfileVisitorRule = "08012a78-e7dc-46d5-bb89-3eed40b0acbb";
+		public const string AcEmployeeProperties = "7b9d132b-82e5-4805-b50b-066da902e1b0";
+		public const string AcEmployeeZone = "5331cc73-155f-4209-a3d8-c1eacca2b77c";
+		public const string AcKeyCode = "45797b98-00bc-4024-b3a4-00d79fbfcc87";
+		public const string AcKeyCodeReader = "8fca1a9b-3681-4907-8d24-ad4d322ac83e";
+		public const string AcOpenWindow = "f9f9437e-14a0-4f51-8e7b-2b481500b06b";
+		public const string AcPunch = "747525c6-4bf2-4b4d-ae0b-5e7058edfcde";
+		public const string AcRule = "4928cd1e-c05c-434d-a528-5edd35227c23";
+		public const string AcRuleEmployee = "33de3104-5a0e-4a99-9a14-bfdb108a881d";
+		public const string AcRuleGroup = "516294c4-e5de-4194-86f0-4ec74a706069";
+		public const string AcRuleReader = "ca7f0323-7469-47ef-abd8-065c557950d3";
+		public const string AcRuleRole = "61b880b0-a4cf-4968-a97a-f940865c7274";
+		public const string AcRuleVisitor = "217be113-d977-4832-a631-f75624f288de";
+		public const string AcSchedule = "35de07a7-0f8c-49b3-985c-056e9c1733f4";
+		public const string AcVisitor = "76896d40-c8a9-4d28-8d50-1645010589da";
+		public const string AcVisitorProperties = "7d8ee67e-339d-46c8-a69b-a196f73e0aaa";
+		public const string AcWindow = "ceab6944-4582-4303-9ed8-a5d6dd084be0";
+		public const string AcWizardResult = "741f6121-6781-4794-a99e-3709907169af";
+		public const string AcZone = "17ebb27f-fb22-416b-b951-7618f95a6234";
+		/// <summary>
+		/// The name with the _REPORT suffix has its own separate identifier. The two constants are
+		/// not interchangeable, even though their names differ only by the suffix.
+		/// </summary>
+		public const string BenefitTotal = "3bca7036-797e-4253-9b80-71706c26bcc0";
+		public const string BenefitTotal_REPORT = "3d74dea6-4ed3-46ac-b6a7-3b420991e828";
+		public const string CaAbsenceRequest = "76a64384-00e4-4a9a-b260-37e281618c87";
+		public const string CaAbsenceRqstGp = "bef2f133-c9df-4f12-8114-ab35f4d47b71";
+		public const string CaAbsenceRqstGpBenefitCode = "58841a0d-6637-4e44-a3e4-446a18635023";
+		public const string CaAbsenceRqstGpCounter = "529c3f59-c5e0-42b8-a497-0711acaf6d62";
+		public const string CaAbsenceRqstGpGroup = "34485696-b575-478c-b2be-ebdb9a519ebf";
+		public const string CaAbsenceRqstGpRole = "8d113c30-d40c-4ad7-8260-eb4beee2d5f4";
+		public const string CaBenefitCode = "80102fd2-bb8c-4148-a711-8470445a3433";
+		public const string CaCounter = "aa9a1e73-af40-4639-ae51-01bd1d96591d";
+		public const string CaCounterGroup = "0c17aa4c-0eca-4e2b-bd35-e9744b6fa270";
+		public const string CaCounterGroupCounter = "9cf9e29a-9d2f-4d9e-a3b8-95253c7590df";
+		public const string CaCounterGroupGroup = "a2ce9517-4b19-4b33-b4f7-3c1c29c7954d";
+		public const string CaCounterGroupRole = "3fd12d25-707a-44d6-ac91-74fb4b60d17d";
+		public const string CALC_LOG = "dddb3157-93fc-4e38-91c5-92c208477020";
+		public const string CaPlanningCode = "ab3d10cf-d48d-45c6-87f9-56806fa6e751";
+		public const string CaResultGroup = "57264179-d2b8-439f-92c3-df7bff8e20f7";
+		public const string CaResultGroupCounter = "81a44543-fd79-48fb-abfa-cd2840da1846";
+		public const string CaResultGroupGroup = "bedb3ee5-05b8-4e2f-b655-bd6abe8f1b8a";
+		public const string CaResultGroupRole = "6f091c21-b535-4063-bc9b-588dd126bfd9";
+		public const string CoBase = "e3907e47-6f9f-4bf7-91a0-7c88c0cc4c65";
+		public const string CoBenefitCodeRole = "6d3d8e99-2287-4f2c-ac4e-80a4bb814e1a";
+		public const string CoBusinessHours = "75337542-7e04-4b43-80e6-625019b34e94";
+		public const string CoConfigurationItem = "e4d92310-99fb-4766-a958-a00f5fc5817d";
+		public const string CoCounterRole = "7cdd7e71-748a-4025-b30c-4066b35bd537";
+		public const string CoCountry = "bd4cd704-6c76-468d-9463-88b368663cb3";
+		public const string CoDashboard = "d382bd38-3f75-43b8-aeec-9dc03259c9bf";
+		public const string CoDashboardRole = "ec1a80a4-c29f-4456-9966-2534d1692dea";
+		public const string CoDashboardSection = "b3269193-9205-4315-92cc-92b8cbd79848";
+		public const string CoDashboardSectionReport = "2e3f667c-c146-4eb1-9e87-a554749eba0c";
+		public const string CoDataProfile = "a6982ac3-de56-47a4-88da-a1b68979f41f";
+		public const string CoDataProfileRole = "dba82170-af87-4b9b-aab3-1d3b1b3946ef";
+		public const string CoDataProfileUser = "ef29cdd4-8d52-408f-9885-54cc690ce989";
+		public const string CoDocumentTemplate = "32d9e3be-ce90-4931-8153-c7f5d70c5c5d";
+		public const string CoEmailAlert = "540184be-eb3e-417f-81d2-3afb5f160374";
+		public const string CoEmergencyContact = "6244ea85-507d-401c-bb1d-544b37477297";
+		public const string CoEmployee = "33bfdc84-ef83-430d-977e-be64525ba6bf";
+		public const string CoEmployeeAccessGroup = "b24f6790-b10b-4e37-960b-c4fb86880eec";
+		public const string CoEmployeeAccessOverride = "446602e2-f56d-4e3b-be35-42af86ac6167";
+		public const string CoEmployeeBadge = "cf0b32db-9f93-4ca2-8952-dbb97bf2a69b";
+		public const string CoEmployeeContract = "26a29cff-ffbb-481e-8a2f-c9d4ef5b74b8";
+		public const string CoEmployeeMoreData = "a89a36f8-d026-4169-9e3f-dff0545bac9a";
+		public const string CoEmployeePhone = "a67c7b5a-0b2f-447b-aa90-80fdbbbc2ae6";
+		public const string CoEmployeeSkill = "ae7865a9-3519-43d7-b4a8-0dd3de3a42e8";
+		public const string CoEmployeeTimePolicy = "de9f7f20-4421-49d3-a562-c9eff1565d9c";
+		public const string CoEntity = "f615e561-bb23-402a-a95f-c86d150e9192";
+		public const string CoEntityCopy = "423d7d3b-6585-4e6c-8ab4-0ad1dd52cc28";
+		public const string CoEntityDetail = "b45cb712-c5a1-42a2-ad89-84f8575e8252";
+		public const string CoEntityDetailConditionalOp = "dd542d63-ac66-4544-9c29-e718df409310";
+		public const string CoEntityDetailRelation = "2dedebfc-e01f-464b-867e-84f3129b46e0";
+		public const string CoEntityDetailRole = "1801c19c-e5a2-4dcf-bc37-cb9d9dca0f28";
+		public const string CoEntityDetailScreen = "bcb70fea-a7ac-4240-b2ac-957209c2a464";
+		public const string CoEntityDetailTypeOperation = "22a23b5c-9a4d-4138-a368-61c901c02050";
+		public const string CoEntityFieldRight = "1531cb1d-f9b4-4650-83be-de4d7b0c6f6b";
+		public const string CoEntityList = "526fcd8b-528a-48cd-b578-206904d6441f";
+		public const string CoEntityListCondition = "298f7d91-441a-47ae-9fb6-380eecea1601";
+		public const string CoEntityListField = "1618f177-4c44-46f3-bb87-3775469ddce5";
+		public const string CoEntityListRole = "6cb2b886-7709-4d74-8857-b498b8ffe46e";
+		public const string CoEntityListScreen = "5f4e3a1f-48f9-427c-89b6-c40c7c4d32ea";
+		public const string CoEntityListScreenAction = "caeaf3ce-d92b-4498-9a2d-65d261fcad6e";
+		public const string CoEntityListScreenOperation = "6f9aaac1-fb03-4c52-867b-1d387f2db465";
+		public const string CoEntityOperation = "5e8b6732-fd94-41c2-92b2-e00a67b0f4ae";
+		public const string CoEntityRelation = "deaeca5f-6d02-44da-ac2b-ef335c615ee2";
+		public const string CoEntityRight = "80708cfa-2624-418e-a0f1-9f7d1488aea5";
+		public const string CoEntityTypeOperation = "6d9ad151-c038-4df7-9f02-1a30d81e3089";
+		public const string CoEntityValueRight = "bb8372a2-8ee8-445c-8d7f-f0c30401a789";
+		public const string CoExtension = "49bf3ba4-b9f8-4953-b9f4-a12878dd6c1d";
+		public const string CoField = "bd7d2d34-0658-4e31-a8b0-7bb1ac33bbf4";
+		public const string CoFieldOperation = "3f80bfa5-d799-4f67-8112-0f8a008e5444";
+		public const string CoFilterRole = "1334aae9-44eb-4506-81ea-7e1352abb29e";
+		public const string CoFormLayout = "f4d41ef7-5df6-403b-b791-e16e9ba77f51";
+		public const string CoFormLayoutSection = "5b5f63e3-fb09-4197-8c88-58529df47771";
+		public const string CoFormLayoutSectionField = "368f7ea4-44ab-4ef1-b75b-cf00c2c14e23";
+		public const string CoFormLayoutWebPart = "ce453a62-c744-4fcb-b3bd-c6e4faa236cb";
+		public const string CoGroup = "37fd065c-93d1-4a5b-b470-da2453b5c531";
+		public const string CoGroupEditStatus = "ab6ddb4c-d85e-4b5e-8240-c0eb8b98746d";
+		public const string CoGroupEditStatusDetail = "6826f354-adbf-4be3-a8e3-140e7ba09536";
+		public const string CoGroupRole = "ec6af261-1b7f-4afa-b5d1-c8f3cac69af3";
+		public const string CoGroupRoleDelegate = "db601506-e5de-4f95-9d9a-95753e0c3e5b";
+		public const string CoGroupRoleEntityValue = "025d3ece-f4dc-422f-a137-d09ca481489f";
+		public const string CoGroupWorkFlow = "e29733a8-033f-4887-b803-1fb80dc2eb2e";
+		public const string CoHoliday = "efb62aa4-af7a-4f4c-aa5c-9a72d5fa9d13";
+		public const string CoHomeLaborLevel = "a5515fd8-65d4-48fa-ad89-e329addc3fa0";
+		public const string CoHomePage = "1139c732-f428-44e6-93f3-71181d1d6c3a";
+		public const string CoHomePageRole = "76bd8625-8183-4799-af9a-10890385aeb1";
+		public const string CoHomePageSection = "fad35a1e-3bb0-4764-8d64-eed8669d8cf5";
+		public const string CoHomePageSectionReport = "c8c0ae75-e175-44cd-a549-486f04e3eda6";
+		public const string CoHomePageSectionTask = "83a4e9c9-8c97-47d1-9382-d1c56fca3c77";
+		public const string CoInterfaces = "f4f1879b-0231-4194-a617-6b495a077a74";
+		public const string CoKioskLogin = "bd07746f-904d-48c4-9bb3-0f13dead47dd";
+		public const string CoLicensee = "d92209a8-f963-4940-a58a-bde7df900aee";
+		public const string CoLicenseeEntity = "bfc42ab7-036a-4761-9fcd-7f29d18d132f";
+		public const string CoLicenseeModule = "107be8f6-ea49-4c4d-a1b6-ac239756e1ad";
+		public const string CoLicenseeModuleAttribute = "d2b28307-7c71-4338-86d6-9c692bea5a51";
+		public const string CoLicenseeSetting = "5a9ea274-760c-4ac5-b538-8f067c4b3b40";
+		public const string CoLicenseeStatus = "d690af3f-45e0-4c39-812b-60a5e9b33b25";
+		public const string CoLogonConfiguration = "ee806e53-f453-4d3a-95d7-28ae7bbf3f6d";
+		public const string CoLogonLink = "0c7ef939-0a46-4e73-a0a7-4fa4c1bdcd60";
+		public const string CoLogonText = "440e1124-0708-44d5-90da-d63389058c8d";
+		public const string CoLogonToken = "fe030528-c2dd-45af-9278-adc0317f2959";
+		public const string CoLogonTokenData = "3588288a-8648-4b04-92c1-c9b784926cfb";
+		public const string CoMailConfiguration = "6c1b848f-d2a7-4f98-bf39-f644c754ec2b";
+		public const string CoMailLetterhead = "004f221b-abf3-4259-89ee-96120ca21b30";
+		public const string CoMailTemplate = "9e00e3c2-f94a-4753-a81f-569faa51ab83";
+		public const string CoMailTemplateReportAttachment = "37a04642-e755-4183-a774-55ac31eaeb60";
+		public const string CoMapFreeFieldsData = "e0553f8b-31fa-489b-8324-92ca50708fca";
+		public const string CoMenuPage = "f5151597-3406-4a88-a094-65f056c13280";
+		public const string CoMenuPageReport = "80fae5dd-8dcc-42d6-b51c-7b85ce71b652";
+		public const string CoMenuPageTask = "7b149b9c-109d-4761-995d-4c1403b34352";
+		public const string COMM_BADGEHIST = "9ff03017-4670-4044-b40c-e8dced471d1d";
+		public const string COMM_CLOCK = "4e74bed7-9a30-4d83-b2a0-4a491fd0702d";
+		public const string COMM_GRINFO = "0ebab951-631d-4c25-b1ba-00fd3fe23935";
+		public const string COMM_GROUP = "16ccea92-af9e-479d-81fe-5e60750e9e48";
+		public const string COMM_KBGR = "e851969a-7f8a-413a-aa56-1ee20dbe98bf";
+		public const string COMM_MSG = "615c077a-231e-4547-bde0-28daa8d62ade";
+		public const string CoPermission = "4afa6f89-b136-45ca-aaca-ae659a04f205";
+		public const string CoPermissionCategory = "d6ae3edd-e7f5-41af-9d41-bc84f5dd1176";
+		public const string CoPermissionDependency = "26935db8-3edd-4ece-b3ae-0678b2bcb14f";
+		public const string CoPermissionEntity = "288fa0c8-e579-460b-bb8b-827e33cab3a9";
+		public const string CoPermissionGroup = "0cf4dc06-a9e4-46fd-b578-72fa991ccab0";
+		public const string CoPermissionReport = "3680368a-b4e5-4db2-89b2-815f22abd4c5";
+		public const string CoPermissionRole = "6bfbed70-9b4b-4397-87c4-4679c9b5752b";
+		public const string CoPermissionTask = "fd4e0b6f-3ca4-4536-aad1-1d547c762336";
+		public const string CoPhoneType = "04d6b7c2-a136-48fb-a0b2-61c72a3123bc";
+		public const string CoReport = "0d8c58e8-bef7-4a02-812d-3c4f6cd904af";
+		public const string CoReportAggregate = "0b601b60-4a31-48d9-830d-f2c89745d755";
+		public const string CoReportComputedColumn = "f70e61ce-1a6b-4435-83d9-6d92702a86e5";
+		public const string CoReportCondition = "bbda020c-befa-436a-a482-f8358c23b379";
+		public const string CoReportDrillDown = "b730ae36-ff14-4209-a937-f9a3d2f1624c";
+		public const string CoReportEntity = "e93445f3-5620-4531-955c-47a9abf1112c";
+		public const string CoReportField = "270fbb83-6e53-470c-b18e-7d79da84f1d0";
+		public const string CoReportFolder = "9e5dc116-1e49-4c00-b218-dfc4cbd67e2a";
+		public const string CoReportFolderRole = "823cd9d6-ac75-4eb1-8819-d2d813044eae";
+		public const string CoReportHighlight = "6ee7abaf-46a4-4e30-8008-d5707d4901dc";
+		public const string CoRole = "e470f042-00ed-4e5e-9624-25228806a77a";
+		public const string CoSortingGrouping = "d91419ff-07d5-47ce-9562-393c8f6dae3e";
+		public const string CoTab = "b48ce6dc-66b0-474d-a4ee-ce81ee86728b";
+		public const string CoTabRole = "fdeeb0ea-662c-47a3-8ddf-d67431fe0417";
+		public const string CoTask = "48a25ae9-2b4e-408d-a3cb-328f27975757";
+		public const string CoTaskCommonTask = "7c670765-204b-45b7-8ba0-6419d78450b6";
+		public const string CoTaskOtherTask = "c9dfcd78-4ac1-41bd-9da8-c9905ca6b1b2";
+		public const string CoTaskWebPart = "04312f14-ddec-4e6c-8658-5d7491ac9431";
+		public const string CoTimeClock = "c33f0f8a-3b0f-4857-99b4-2b76ef55c569";
+		public const string CoUser = "ab3f2290-1cc2-4661-b8fc-92a7f70808d0";
+		public const string CoUserLogon = "7c33a7d8-7adb-4e5f-ab55-7f3be5c47725";
+		public const string CoUserRole = "a0ae96a7-d5c8-4d25-babe-6cf88bab2e1a";
+		public const string CoWebLink = "3a220fe0-d21e-4fa4-9fe8-c3a9e7338c1d";
+		public const string CoWebPart = "520eb639-2e00-4f81-8651-30da0165a9ae";
+		/// <summary>
+		/// Each numbered name and its _REL companion have distinct values. The companion is a
+		/// separate record type, not a different spelling of the same one.
+		/// </summary>
+		public const string DEPT1 = "011471e5-ccde-4991-8807-16f28693f14b";
+		public const string DEPT1_REL = "d9fe86de-959a-4b93-9cdb-e4bb93bae0ec";
+		public const string DEPT2 = "2424e062-ce44-4444-8109-05edb1759f4d";
+		public const string DEPT2_REL = "61cf3228-83ef-44c3-b1c3-d3ea9a00510c";
+		public const string DEPT3 = "6662582a-f4ed-4319-b827-9833d83208d4";
+		public const string EFF_PREPARED_REPORTS = "5f0e6922-8be7-4736-92c5-d40be513c33e";
+		public const string EMP_ACCTEMP = "ad6e1e39-e95e-4f7d-af4d-3dea03b399ac";
+		public const string EMP_CATEGORIES = "5ef8c162-c8a8-4496-a866-664663e8b020";
+		public const string EMP_SKILL = "3c972798-42f7-46d8-8f59-fb6e6ba116bd";
+		public const string EMPDEPT_HISTORY = "4b9fe38d-98f9-4001-8cf0-a8ed08751073";
+		public const string EMPJOB_HISTORY = "82249d6a-7bed-456d-af5c-d258cd71f413";
+		public const string EMPLOYEE = "0c53f48c-897e-439b-b67b-fa883884da4e";
+		public const string EMPRATE_HISTORY = "8693f192-640b-4cac-beb7-ef56ce92decc";
+		public const string EMPSTATE_HISTORY = "a0f66c08-5541-4cb0-acdd-7a86aa919186";
+		public const string FiEvacClientLastUpdateStatus = "899d5950-8d9e-4daa-b133-6fe7469742e0";
+		public const string FiEvacuationClient = "2dda6166-7528-4a1e-828c-b50001b0106c";
+		public const string FiEvacuationClientStatus = "2bb7cf11-9158-4708-9de3-ad679d346307";
+		public const string FiEvacuationClientZone = "a061afe6-5c68-4b05-bd9c-6d4e6a5bea7c";
+		public const string HwAccessPunchCode = "a896ce6b-4a0a-4c9c-a608-687011b3a956";
+		public const string HwAction = "2367099f-716b-4eee-9ec4-826414f1dea0";
+		public const string HwActivity = "3bdc364a-1b49-491e-b304-9e0835539549";
+		public const string HwBadgeLayout = "e395a070-fd24-4a9a-a412-330b24e7c7a5";
+		public const string HwCommon = "046fb083-e774-474b-a81f-b7b90c9d26b6";
+		public const string HwDaylightSaving = "115993f1-113c-4c05-95ef-2008b596d0fd";
+		public const string HwIntelligentUnit = "a454acdf-64a9-4d31-8ea6-55ec2cd92870";
+		public const string HwIntelligentUnitAction = "b0c7c280-d8ca-4c3e-8454-9bfcf957e701";
+		public const string HwIntelligentUnitBell = "25500f05-fab0-4122-a47c-b228b76c6026";
+		public const string HwIntelligentUnitDoor = "d941de80-e4db-46ff-90cd-394c30247b39";
+		public const string HwIntelligentUnitDoorAction = "578dd588-0a6b-4b17-b4d2-ab7db1bffabc";
+		public const string HwIntelligentUnitDoorReader = "ee3dd830-6124-4293-bf2d-07cde17e0046";
+		public const string HwIUDoorReaderAction = "95e8dfc1-1bee-4eef-8315-0855d2b6f2f0";
+		public const string HwIUDoorReaderZone = "ed618a84-ff56-498c-a268-67b95ff581ed";
+		public const string HwIUUpdateSchedule = "64f33007-4d4e-4b01-8cac-36a09ea7c1fc";
+		public const string HwPollingStation = "511fdfbe-ca6d-4a75-9163-7cd838552e0e";
+		public const string HwSlaveUnit = "2806ff77-6fa0-4c8f-a29f-4cfc7127214f";
+		public const string HwUpdateSchedule = "96d54872-96a6-4262-9d14-8b63c5d6ce24";
+		public const string ImBatchLog = "6a6b99b6-ef05-47ac-be05-2ac02e2905d4";
+		public const string ImBatchLogDetail = "a52b7b74-edf5-486d-9a64-d009eab83d4d";
+		public const string IMPORT_EMPLOYEE = "e39f8369-26ca-4723-beeb-e94381c00452";
+		public const string IPPHONE_GROUPS = "4a1cfcde-ac1c-4f1c-b5a5-a53124572fd2";
+		public const string KiAbsenceRequestCounters = "3e26bc6a-5011-4916-8592-e94a991b39ec";
+		public const string KiGroup = "655caeb8-cb0b-448a-a6f0-bce9766b10ce";
+		public const string KiKioskReport = "c146e996-d4c7-4ac6-b584-d6153a24b941";
+		public const string KiPunchCounters = "824c587b-c08f-46ad-be4d-27f64238ffb4";
+		/// <summary>
+		/// Both mapping names carry their own identifiers, separate from those of the record types
+		/// their names mention.
+		/// </summary>
+		public const string MapCoEmployeeToE4Employee = "b102c6c3-c957-4763-aad7-0aa4a782ea22";
+		public const string MapCoUserToE4Users = "45c926bf-d34d-4624-b53a-bc2a8a9af3ba";
+		public const string PjCustomer = "2b2f7186-feef-4acf-8c65-4eae3c0b939b";
+		public const string PjProject = "4bd3248d-2b05-4615-a8fc-ca01c812c3ec";
+		public const string PjProjectLabor3 = "6342f35a-7d09-4e74-b403-da4b67fa5b21";
+		public const string PR_HISTORY = "31f95127-67b3-4f9c-9425-725ef019184a";
+		public const string PR_SOCSEC = "27c55d8c-776b-4a0e-9146-039dafaa08be";
+		public const string PROJ_EXCEPTION_REPORT = "05de7914-eb47-4622-ba50-8839cfdf1913";
+		public const string PuDefinition = "32d21009-110a-438a-a284-e3c1dd823fd0";
+		public const string PuExecutionStatus = "c7d9502c-da1d-4768-b18e-0321d5461cd8";
+		public const string PuOperation = "1946e887-f18e-4fe3-a068-3e2871475fbc";
+		public const string PuPolicy = "0907906a-608d-4416-a1e8-08884142ac1b";
+		public const string PuPolicyDefinition = "7ec93d5a-bb51-4c5f-b6af-f4e85f5edf59";
+		public const string PuPolicyGroup = "82f7eee0-64e9-4ff1-b83d-c525747f7801";
+		public const string Settings = "1f9ce102-0470-4c68-a5cd-8a4cb9e7a664";
+		public const string SKILL_DEF = "43e02c3f-6d40-4e3d-b837-40f9d18a0113";
+		public const string SuChangedData = "bf1fa23b-975b-4ba9-a7b8-cb0669bb6e2e";
+		public const string SuNotification = "0eca3d6e-e606-453f-95c6-63110d5adeed";
+		public const string SuSubscriber = "6ef7c666-8df2-4c78-906b-7ca6b9025e53";
+		public const string SuSubscription = "9fed9ca7-1cac-413a-a3ab-72d152d5a4db";
+		public const string SyAbsenceCodeUnit = "7c5cabfd-6b7a-4fa1-9e75-2be558f305a6";
+		public const string SyAbsenceDuration = "bdd6cb2c-e6aa-418f-8cec-cac92db3b1de";
+		public const string SyAccessPunchType = "32ee7c06-85d8-4fa0-a751-6cfcc243269a";
+		public const string SyAccessType = "47b6a3af-fc4a-4605-adfb-1b454be4793f";
+		public const string SyActionTaken = "e36c34ac-4162-426f-899a-187d7097469d";
+		public const string SyAggregateType = "713d5946-d626-4015-b96f-13622834e988";
+		public const string SyAlertType = "0c7234aa-7adf-43de-ac13-ad154e9333c0";
+		public const string SyAntiPassback = "5e758715-38bd-4497-b01b-ff7e102e0ba8";
+		public const string SyApprovalStatus = "dd10c923-ee95-4acc-8039-4003423665db";
+		public const string SyAttachmentFormatType = "b401ef80-4138-476e-a833-403500de431e";
+		public const string SyAuditOperation = "8961c0e8-0bb0-4ee1-b1e4-59f0ac4af337";
+		public const string SyAuditTrail = "2fed7872-969c-47b2-9313-753873e66ccf";
+		public const string SyAutoNumber = "b251708f-2d05-4314-b761-b99378fd83ad";
+		public const string SyAutoNumberFreeIndex = "c951246e-aca2-4ba3-a1e0-db5e6f475b5a";
+		public const string SyBenefitCodeUnit = "8508d1ad-7d09-4408-b894-2ba2ba4f312c";
+		public const string SyCacheType = "4ad4e847-505f-4434-9060-e33d58fc4090";
+		public const string SyChartType = "d5fd9abc-c13b-449f-a181-8ef7bf1507d2";
+		public const string SyCmasActivity = "6efe6b49-c360-40e9-b611-cd70ab812c00";
+		public const string SyColumnLayout = "dfddb5e0-b5c2-4dd0-ae6e-ccf8c17fd5b8";
+		public const string SyColumnType = "fa65c372-3517-4452-af63-42714027b14d";
+		public const string SyComparatorType = "b71d9515-d180-4015-8248-7828722c22b9";
+		public const string SyCounterType = "891087f3-d56b-4ac8-be7f-fae7ba1713f9";
+		public const string SyCumulativeActionKind = "3cb55d11-7626-49fb-b907-7786c4177106";
+		public const string SyDashboardSectionType = "02018837-0f2d-497f-bfc5-1d2491359eb5";
+		public const string SyDatabaseQueue = "91ed2681-0ea5-4fee-be82-e1312e7105bc";
+		public const string SyDatabaseQueueParameter = "d7f88c7b-1859-47be-9ddb-44bcfefbc1c4";
+		public const string SyDatabaseQueueStatus = "9768ebd5-e04f-4f30-8a8d-27a7564aaefc";
+		public const string SyDataProfileType = "e84b7968-74e9-447c-b884-a47946fe7205";
+		public const string SyDataType = "2943ce75-2c18-4fe2-9286-b12bad55c26e";
+		public const string SyDateGroupType = "891b0985-102c-4eef-8b44-8d4c5b8fc651";
+		public const string SyDayOfWeek = "5e8ab09b-a06b-4e80-b4e5-9e1e0f581960";
+		public const string SyDoor = "49dc7570-31ae-4204-b6de-877947a4c899";
+		public const string SyDurationType = "95e4c084-f5d1-4def-8565-bb24a43f0ab1";
+		public const string SyEmailAlertSendCondition = "576474df-993b-4eb6-97fa-bf90852f2c8c";
+		public const string SyEmailAlertType = "4b400cd5-4e14-4790-99cb-ff46200a8878";
+		public const string SyEndOfPeriodType = "b60cf105-60f5-4131-bdd0-d07bcc0226c3";
+		public const string SyEntityAction = "90e7e35f-b695-421b-8899-ee832b866b21";
+		public const string SyEntityListType = "fc989c26-6cec-460e-9f4a-2c5e0009bb8a";
+		public const string SyEvacClientReportLayout = "3cdea269-77c2-4d5c-a7d8-76945f5bc5a8";
+		public const string SyEvacClientStatusType = "2135eae8-8e66-4d7f-9efd-99988226f4c1";
+		public const string SyEvent = "2fa63d48-fb7c-48bf-af88-f674a3a9c18e";
+		public const string SyEventLog = "fd953ade-b0cc-46a4-a1bf-1f224ed0a945";
+		public const string SyFilterType = "c8999287-77b2-46e9-9538-bc5e673c7631";
+		public const string SyFindEmployeeParameters = "b56f46aa-d9be-4f70-9a50-05f9ed214731";
+		public const string SyFindProjectParameter = "b2175292-86fa-400b-a86f-6646337d8db2";
+		public const string SyFirstLast = "9ec90f21-2f73-4cf9-bdd3-fdc507a4e362";
+		public const string SyFrequencyType = "c1833d71-5b48-48b8-98d5-974b9c567d92";
+		public const string SyGroupEditFieldActionType = "416aad62-ca47-4a7e-b74d-8e442e69bb6f";
+		public const string SyGroupEditStatusType = "a0e8beed-0a7b-4411-828d-b94da1e328e9";
+		public const string SyHierarchy = "7d972b0c-8880-40da-a755-fb2fe8597594";
+		public const string SyHwOperation = "f2bfba94-701c-4cdd-a2b1-4fb9a88187a4";
+		public const string SyImportStatusType = "83e98b34-4d15-4b95-a7c7-9fd881911520";
+		public const string SyInput = "cd6df7e3-b757-4ca7-b9b7-bb20f1eee658";
+		public const string SyIntelligentUnitDoorState = "9e431288-bc95-41cf-a81d-b28985bce99c";
+		public const string SyInteractiveCommand = "70913b08-766f-4c5d-9f3c-25ab5b7d55b3";
+		public const string SyIUDoorProblemStateType = "7e4a89fc-b0f8-49be-8c55-07ade33873d9";
+		public const string SyLabel = "d8c090e1-3359-49a8-8d53-97db1ac1b10d";
+		public const string SyLanguage = "d259b237-9c8e-4566-a6dd-79200f96c5e2";
+		public const string SyLicenseeLanguage = "640113e2-fcd2-446f-b703-8c9e6674d7bc";
+		public const string SyLoginLog = "722f66f9-96e8-42da-a2d0-850903a5891d";
+		public const string SyLoginServiceType = "fde25f47-d486-4f1a-b9c5-8cd79a1004ee";
+		public const string SyLogLevel = "e6ebf895-68e6-4ec6-81df-18fbe77287b4";
+		public const string SyModule = "fe3d97eb-8d4e-40fe-a8ae-c1e0461b61f8";
+		public const string SyModuleAttribute = "374ae191-eec2-4569-9b9f-8d93743cb7e8";
+		public const string SyMonthOfYear = "76227e3c-fbc2-4b81-860f-43b06520e99b";
+		public const string SyOperationType = "c2e20204-ec98-46e6-855b-89b306cf2904";
+		public const string SyOutput = "033ebc05-ef16-4524-aa2d-cbcedc7a60b6";
+		public const string SyPeriodType = "12173598-eff8-47c9-a949-5c8df49dcb06";
+		public const string SyPreferences = "747da246-cf45-4bea-84cf-055b5e841873";
+		public const string SyPreparedReport = "cb92d345-8f60-4534-a9d5-91d748ef90c7";
+		public const string SyPunchEventType = "8d65b9e6-0429-41ac-bf56-6f5e4859586a";
+		public const string SyPurgeDayOfExecutionType = "610a610d-5464-4edf-9ea4-631a89946230";
+		public const string SyPurgeDayOfWeek = "e973b899-c0ff-40e4-8377-1186889b67d8";
+		public const string SyPurgeExecutionStatusType = "7e31d368-eee6-416f-bc71-75ec95dc4107";
+		public const string SyPurgeExecutionTokenType = "5dbd766f-6d9b-49e8-b84b-95ebd9902e07";
+		public const string SyPurgeScheduleType = "3eb6bf6f-d81e-4ae4-b1e8-4b929505de91";
+		public const string SyReader = "e8d80a26-50d3-4f4d-ba43-ec417c9adf52";
+		public const string SyRecipient = "7c050f84-c471-479b-9ee1-a68931172eec";
+		public const string SyRelationType = "f7c855fb-7177-45df-b1bb-d8a1d2c38050";
+		public const string SyRelOpType = "f00504db-55d1-485d-be40-a8d2cc31b26d";
+		public const string SyReportDisplayType = "22be9d6d-90b2-40ea-9ef1-9f3168f001c8";
+		public const string SyReportFilterData = "7ba6e9ff-3bce-42a0-ac3b-2cd354c80aca";
+		public const string SyReportFormat = "44bed011-ebb1-4c2d-86ba-ec9608249190";
+		public const string SyReportStatus = "20a092f4-4c6c-4257-bef2-faeb62d65b31";
+		public const string SyReportType = "29dc5f50-25e6-4fe5-9382-70d9910597a2";
+		public const string SyRequestType = "427c0c50-05ef-40a3-bc48-28f57e8034cf";
+		public const string SyRequirement = "e5ade100-c380-443a-9cfd-8d3d7deb1b04";
+		public const string SyRightLevel = "4cde78bb-c4de-4dbb-b306-14c9b80cc3af";
+		public const string SyRightType = "f6959c72-d34d-4711-85cb-4806c10e152a";
+		public const string SyRoleConditionType = "086c2f5d-682b-48d0-b6c4-99bebacb3d95";
+		public const string SySearch = "729d5473-4a79-4fa8-88c6-dbae37085a9c";
+		public const string SySectionType = "f2349e5b-1195-4221-9cd5-143a73a62e73";
+		public const string SySortGroupType = "b8f55203-4066-4a94-a967-1c1b62e47e7a";
+		public const string SySortOrder = "322159e9-3286-4cc4-b963-f69d9bd50398";
+		public const string SyStepType = "492e33de-7539-4b5a-8c51-6f5c518f04a1";
+		public const string SyTabContentType = "ee07f50b-9d01-4222-aa0c-0a58a853981a";
+		public const string SyTabOrder = "75607c35-9d6a-45f6-a7a2-b0e3385263ca";
+		public const string SyTargetType = "bf09968f-7732-44b0-b6f9-bfafc2ffc8d7";
+		public const string SyTheme = "fd259437-6057-47c9-af33-bd034d7badce";
+		public const string SyTimeCardPeriodType = "f1c1cbec-6ad6-4e2b-b0b3-f3f46b94cf77";
+		public const string SyTimeCounterUnitType = "c101a294-ede6-4c84-8def-f83e5ff2c771";
+		public const string SyTimeExceptionType = "29151829-3dfd-48ad-a6be-9ec20e0944b5";
+		public const string SyTimePolicyAuthType = "cec9fd1d-c739-4d67-98ee-5ca3f98db914";
+		public const string SyTimePolicyPayType = "69561ea4-e13c-41dc-a0ef-4e666d8d8013";
+		public const string SyTimeProjectExceptionType = "5595d4ca-3eb7-424d-ac8a-abe725d44898";
+		public const string SyTokenState = "1bb7e0ed-dd55-4fda-932b-b4f6b22356ca";
+		public const string SyTransactionKind = "e9bd9eea-cd66-4bd2-b93e-228c60fe7621";
+		public const string SyTransactionType = "4b29c4d8-2bd6-4f72-9c12-25809f996eca";
+		public const string SyUnit = "fdbbf74e-b8a5-489a-8d64-73996cfd824c";
+		public const string SyVariable = "56a1a75b-8f99-44b7-af2b-bb5ba391c23e";
+		public const string SyVisibilityType = "be96b540-25e0-4316-906a-0cfc2f203550";
+		public const string SyWorkflowStatus = "3cf4c86e-c949-459c-ac96-d3e45f64af30";
+		public const string TM_AUTOSHIFT = "ec46e772-dc89-41a3-8dc5-aba16b7576d5";
+		public const string TM_BENEFITDETAIL = "51f4fe36-3096-49d6-841d-073756069533";
+		public const string TM_BLOCKXFER_REPORT = "c011fb1f-2407-43e5-b300-1e23567fe34d";
+		public const string TM_CALCSTATUS = "d22da03f-7f28-4553-b261-4298a164ea99";
+		public const string TM_COUNTERS = "3af830ef-feb1-4334-9023-879575eafa91";
+		/// <summary>
+		/// Every type that has a _REPORT twin keeps a separate value for it, so a lookup must use
+		/// the exact constant for the record type it wants.
+		/// </summary>
+		public const string TM_COUNTERS_REPORT = "783df89d-3559-4227-879c-2dadc7520aa4";
+		public const string TM_CUMACTION = "631fa591-2569-4afb-86c1-3f97c5c62d53";
+		public const string TM_CUMUL = "e198ce64-1fbe-4ee2-820c-3d52e68c851f";
+		public const string TM_CUMUL_REPORT = "adebfe41-4f57-4f1d-bdf2-8bfad0e64401";
+		public const string TM_EXCEPTION = "b41bbe36-b547-4dfa-8c85-93d8419bdaeb";
+		public const string TM_EXCEPTION_REPORT = "2fa6a333-9e2e-4448-99d5-9701885c4921";
+		public const string TM_GROUPED_BENEFIT = "41196456-fab4-4257-9d7a-82a55c45ef00";
+		public const string TM_LINK = "1d1f3de3-2c73-4893-a186-b070f03f4993";
+		public const string TM_LINK_REPORT = "85a2c19f-8350-4c43-9198-9f42df1470e2";
+		public const string TM_PAYGR_LINKS = "ee3dde62-f76b-4311-ac39-c79c1231cbc1";
+		public const string TM_PAYGROUP = "7e757afa-b007-402b-9473-cae5cc467f1a";
+		public const string TM_PAYGROUPHISTORY = "ed47e192-5598-456b-9b71-383fefc04e6f";
+		/// <summary>
+		/// This value differs from AcPunch. The two names are separate record types and must not be
+		/// used in place of each other.
+		/// </summary>
+		public const string TM_PUNCH = "dfe9e14d-82c2-4542-a44e-6b85b16734cf";
+		public const string TM_PUNCH_REPORT = "c9779cfd-4e37-470c-a1d8-8fe405e2a62c";
+		public const string TM_PZONEGROUP = "13b044e8-5364-4d57-aa38-b098bcc1bbf1";
+		public const string TM_RESULT = "388deb1c-778f-4736-833f-295903beaf0a";
+		public const string TM_RESULT_REPORT = "0713eb37-d937-4c81-bdda-b779a7f48b7d";
+		public const string TM_SCHDEF = "b51b60bd-a36f-44d3-b75d-f975f6d76a43";
+		public const string TM_SCHEDULE_REPORT = "bcf7e7c3-c03c-4b1e-aa6a-8e039ecd8e1b";
+		public const string TM_STATUS_REPORT = "f971b303-a114-47e4-aa5e-1c0ab8427513";
+		public const string TM_TEMPLATE = "2f9602b4-3ab4-4e9a-87b9-20b3e5047a0e";
+		public const string TM_TIMESHEETDATA_REPORT = "93f902c7-7b79-4b9f-9f39-9a149e7ab74d";
+		public const string TM_TRANSACTION = "7e43a87b-4771-4c85-afb1-0b7fc11032ce";
+		public const string TM_TRANSACTION_REPORT = "1feecbb0-b557-434c-9d59-30a18229106e";
+		public const string TM_WEEKRES = "76b0ba63-da7d-46a5-9919-ab440661df65";
+		public const string TmBlockTransferStatus = "dd5b8878-b46e-478d-b836-05c9fdb1f278";
+		public const string TmComment = "15fc21af-b92f-409e-8e93-849ce1653b56";
+		public const string TmExceptionCorrectionStatus = "942822a8-2fe8-46d0-ab6f-f61fec7d7feb";
+		public const string TmTimeSheetStatus = "08991c15-efee-46d3-9875-fd42d19e7de7";
+		/// <summary>
+		/// The value differs from CoUser, so each name refers to its own record type.
+		/// </summary>
+		public const string USERS = "ad45d253-6504-434c-a229-fd206229f383";
+		public const string WfFieldAssignment = "3cb6924a-32de-4ec0-8f72-fd02153b8b18";
+		public const string WfInstance = "708642a8-0552-4952-8dc5-7e88b4526a70";
+		public const string WfReportTrigger = "d0141446-3f25-4b6e-84f1-ec245deb7f3b";
+		public const string WfRoleCondition = "ddf325c2-5919-4fef-9764-32f214823f6e";
+		public const string WfStep = "46b6a0fe-d423-4a8b-b396-4c497f56d939";
+		public const string WfStepCondition = "9a7f41be-9a98-4aff-9cbc-545402fa2563";
+		public const string WfToken = "f5cb52ce-4868-49e3-91b3-9f53211b3cea";
+		public const string WfTrigger = "79584c76-4d3a-41d1-8da6-1c28617efae9";
+		public const string WfTriggerCondition = "9b40785c-407e-4b7d-91be-30460331a7d1";
+		public const string WfWorkFlow = "a9560e86-7800-4860-845e-34ae7de02da1";
+
+	}
+}

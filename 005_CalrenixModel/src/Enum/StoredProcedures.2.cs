@@ -1,0 +1,68 @@
+namespace Calrenix.Model.Enum {
+
+    /// <summary>
+    /// Values start at one and skip 38 and 54, so count members rather than relying on the highest
+    /// value. Each member name is used as written, including spelling and case, and the numbers are
+    /// explicit so that stored references stay valid. Do not rename a member, since its name may
+    /// match a database procedure name exactly. Do not reuse a skipped value for a new member.
+    /// </summary>
+    public enum StoredProcedures {
+
+        SySearch_DeleteLicenseeId = 1,
+        SySearch_DeleteByEntityRowId = 2,
+        SyAutoNumber_GetNew = 3,
+        DeleteAppliedSchedulesForUnknownBadges = 4,
+        DeleteAccessStatusNotifications = 5,
+        GetGroupTaskRolePermissions = 6,
+        GetEntityGroupRolePermissions = 7,
+        DeleteNotificationsByAppId = 8,
+        GetUserId = 9,
+        VerifyE4LicenseByKey = 10,
+        InsertIntoEMPDEPT_History = 11,
+        UpdateIntoEMPDEPT_History = 12,
+        DeleteFromEMPDEPT_History = 13,
+        UpdateScheduleFlag = 14,
+        EMPRATE_HISTORY_Insert = 15,
+        EMPRATE_HISTORY_Delete = 16,
+        EMPJOB_HISTORY_Insert = 17,
+        EMPJOB_HISTORY_Delete = 18,
+        TM_PAYGROUPHISTORY_Insert = 19,
+        TM_PAYGROUPHISTORY_Delete = 20,
+        EMPSTATE_HISTORY_Insert = 21,
+        EMPSTATE_HISTORY_Delete = 22,
+        COMM_BADGEHIST_Insert = 23,
+        COMM_BADGEHIST_Delete = 24,
+        AddEmpToCalc = 25,
+        GetGroupReportRolePermissions = 26,
+        PR_HISTORY_Insert = 27,
+        PR_HISTORY_Delete = 28,
+        sp_GetE4LicenseDetails = 29,
+        GetTimeSchedulesByDate = 30,
+        GetGroupsLinkedToUser = 31,
+        DeleteAppliedSchedulesForExpiredEntries = 32,
+        DeleteReportFilterDataForUser = 33,
+        SyReportFilterData_Insert = 34,
+        SaveCurrentReportFilterE4 = 35,
+        GetFirstOpenPayPeriodDate = 36,
+        SyReportFilterData_AllInsert = 37,
+        InsertIntoUSER_COUNTERS = 39,
+        DeleteFromUSER_COUNTERS = 40,
+        ModifyUSER_COUNTERS = 41,
+        UpdateCurSelected = 42,
+        SelectTimeCardDataOneEmpManyDays = 43,
+        SelectTimeCardComments = 44,
+        SelectTimeCardApprovals = 45,
+        SelectTimeCardAuditInfo = 46,
+        SelectTimeCardCumActionsInfo = 47,
+        SelectTimeCardExceptionsInfo = 48,
+        SelectTimeCardResultData = 49,
+        SelectTimeCardLaborResult = 50,
+        SelectTimeCardWeeklyResultsData = 51,
+        SelectTimeCardCummualtiveResultsData = 52,
+        SelectTimeCardTxtPunchDef = 53,
+        GetPreviousCurrentPeriodOfEmployee = 55,
+        SelectTimeCardBenefitResult = 56,
+        SelectTimeCardDataOneDayManyEmps = 57,
+        GetMaxMinDateOfTmResult = 58,
+    }
+}
