@@ -5,6 +5,8 @@ using Calrenix.Access.Communication.States.Base;
 using Calrenix.Controller;
 using Calrenix.Model;
 using Calrenix.Model.Query;
+using ConditionGroup = Calrenix.Access.Communication.EntitySvc.ConditionGroup;
+using ComparisonCondition = Calrenix.Access.Communication.EntitySvc.ComparisonCondition;
 using Calrenix.Network;
 using System;
 using System.Collections.Generic;
@@ -49,12 +51,10 @@ namespace Calrenix.Access.Communication
 
         public override void KillAction()
         {
-            if (_cancellationTokenSource != null && _cancellationTokenSource.IsCancellationRequested)
+            if (_cancellationTokenSource != null && !_cancellationTokenSource.IsCancellationRequested)
             {
                 _cancellationTokenSource.Cancel();
             }
-            // StopAction cancels the token anyway, so the shutdown below happens whether or not
-            // the guard above fires.
             StopAction();
         }
 

@@ -77,7 +77,7 @@ namespace Calrenix.Access.Communication
             var message = string.Format("HandleClocking: Clockingmessage = {0} failed, because: {1}", clockingMessage ?? "NULL", errorMessage);
             if (isErrorEnabled)
                 log.Error(message);
-            ErrorLog.WriteEventLog("Error while handling a clocking", message, LogLevel.Error, null);
+            ErrorLog.WriteEventLog("Error while handling a clocking", message, Calrenix.Model.Enum.LogLevel.Error, null);
         }
     }
 

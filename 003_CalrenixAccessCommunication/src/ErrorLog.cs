@@ -21,7 +21,7 @@ namespace Calrenix.Access.Communication
         /// Sends an event to the server. Failures are logged locally and never thrown, so the
         /// callers keep running even when the service is down.
         /// </summary>
-        public static void WriteEventLog(string activity, string info, LogLevel logLevel, string parameter)
+        public static void WriteEventLog(string activity, string info, LogLevel logLevel, string parameter = null)
         {
             // While SkipLog is set, nothing is sent and nothing is logged locally.
             if (_skipLog == false)

@@ -4,7 +4,6 @@ using log4net;
 using Calrenix.Access.Communication.EntitySvc;
 using Calrenix.Access.Communication.Helpers;
 using Calrenix.Access.Communication.States;
-using Calrenix.Access.Communication.Utility;
 
 namespace Calrenix.Access.Communication
 {
@@ -88,7 +87,7 @@ namespace Calrenix.Access.Communication
         /// Dispatches on the exact runtime type rather than with "is", so a subclass of a listed
         /// type falls through to the exception.
         /// </summary>
-        private static void HandleCommandData(BaseCommandData commandData)
+        internal static void HandleCommandData(BaseCommandData commandData)
         {
             Type type = commandData.GetType();
 

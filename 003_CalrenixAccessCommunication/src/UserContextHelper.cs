@@ -28,7 +28,7 @@ namespace Calrenix.Access.Communication
         public static void CreateDefaultUserContext()
         {
             EntitySvc.GetUserContextFieldsRequest request = new EntitySvc.GetUserContextFieldsRequest();
-            request.Username = ConfigurationManager.AppSettings["WebUser"];
+            request.Username = GlobalAccessInstanceHolder.Config.Username;
             EntitySvc.GetUserContextFieldsResponse response = WebserviceCaller.Instance.CallWebservice(request) as EntitySvc.GetUserContextFieldsResponse;
             if (response == null || response.ErrorMessages.Length != 0)
             {

@@ -19,11 +19,11 @@ namespace Calrenix.Common
             decimal valueFromDatabaseInDeci = valueFromDatabase;
             switch (unit)
             {
-                case TimeCounterUnitType.Day:
+                case TimeCounterUnitType.Days:
                     result = (valueFromDatabaseInDeci / 2M).ToString();
                     break;
 
-                case TimeCounterUnitType.Hour:
+                case TimeCounterUnitType.Hours:
                     decimal value = Math.Abs(valueFromDatabaseInDeci);
                     int hour = (int)(value / 60);
                     int minute = (int)(value % 60);
@@ -34,15 +34,15 @@ namespace Calrenix.Common
                     }
                     break;
 
-                case TimeCounterUnitType.Integer:
+                case TimeCounterUnitType.Occurrences:
                     result = valueFromDatabaseInDeci.ToString();
                     break;
 
-                case TimeCounterUnitType.Currency:
+                case TimeCounterUnitType.Money:
                     result = valueFromDatabaseInDeci.ToString();
                     break;
 
-                case TimeCounterUnitType.Percentage:
+                case TimeCounterUnitType.Decimals:
                     result = (valueFromDatabaseInDeci / 100M).ToString();
                     break;
             }

@@ -16,30 +16,30 @@ namespace Calrenix.Common
             RelopTypeBehaviour retVal;
             switch (relopType)
             {
-                case RelOpType.Equal:
-                case RelOpType.NotEqual:
-                    // Equal and NotEqual are grouped apart from the ordering operators because
+                case RelOpType.Equals:
+                case RelOpType.Notequals:
+                    // Equals and Notequals are grouped apart from the ordering operators because
                     // their value may hold % or * placeholders.
                     retVal = RelopTypeBehaviour.SingleWithPlaceholders;
                     break;
-                case RelOpType.LessOrEqual:
-                case RelOpType.GreaterOrEqual:
-                case RelOpType.Less:
-                case RelOpType.Greater:
+                case RelOpType.Smallerthanorequals:
+                case RelOpType.Greaterthanorequals:
+                case RelOpType.Smallerthan:
+                case RelOpType.Greaterthan:
                     retVal = RelopTypeBehaviour.Single;
                     break;
                 case RelOpType.Like:
-                case RelOpType.NotLike:
+                case RelOpType.Notlike:
                     retVal = RelopTypeBehaviour.Like;
                     break;
-                case RelOpType.Range:
+                case RelOpType.Notbetween:
                 case RelOpType.Between:
-                    // Range and Between both take a lower and an upper value.
+                    // Between and Notbetween both take a lower and an upper value.
                     retVal = RelopTypeBehaviour.Dual;
                     break;
-                case RelOpType.EqualAny:
-                case RelOpType.EqualNone:
-                    // EqualAny and EqualNone take a list of values.
+                case RelOpType.In:
+                case RelOpType.Notin:
+                    // In and Notin take a list of values.
                     retVal = RelopTypeBehaviour.Multiple;
                     break;
                 default:
@@ -50,7 +50,7 @@ namespace Calrenix.Common
         }
 
         /// <summary>
-        /// Comparators use the same behaviour enum; IsNull and IsNotNull take no value, so callers
+        /// Comparators use the same behaviour enum; Isempty and Isnotempty take no value, so callers
         /// should not expect one.
         /// </summary>
         public static RelopTypeBehaviour GetBehaviour(ComparatorType compType)
@@ -59,15 +59,15 @@ namespace Calrenix.Common
             switch (compType)
             {
                 case ComparatorType.Equals:
-                case ComparatorType.NotEquals:
-                case ComparatorType.Less:
-                case ComparatorType.More:
-                case ComparatorType.LessOrEquals:
-                case ComparatorType.MoreOrEquals:
+                case ComparatorType.Notequals:
+                case ComparatorType.Smallerthan:
+                case ComparatorType.Greaterthan:
+                case ComparatorType.Smallerthanorequals:
+                case ComparatorType.Greaterthanorequals:
                     retVal = RelopTypeBehaviour.Single;
                     break;
-                case ComparatorType.IsNull:
-                case ComparatorType.IsNotNull:
+                case ComparatorType.Isempty:
+                case ComparatorType.Isnotempty:
                     // SingleNull means only the operator is applied, with no value compared.
                     retVal = RelopTypeBehaviour.SingleNull;
                     break;

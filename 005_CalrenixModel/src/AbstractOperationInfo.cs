@@ -1,5 +1,4 @@
 using Calrenix.Model.MetaData;
-using Calrenix.Model.Interfaces;
 using log4net;
 
 namespace Calrenix.Model

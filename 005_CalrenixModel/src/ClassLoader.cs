@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Configuration;
-using Calrenix.Common;
 using log4net;
 using Calrenix.Model;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using Calrenix.Model.DataAccess;
 
 namespace Calrenix.Model
 {

@@ -1,7 +1,3 @@
-using Calrenix.Framework;
-using Calrenix.Framework.DataAccess;
-using Calrenix.Framework.Collections;
-using Calrenix.Model.Entity;
 
 
 namespace Calrenix.Model

@@ -9,6 +9,7 @@ using Calrenix.Access.Communication.EntitySvc;
 using Calrenix.Access.Communication.States;
 using Calrenix.Access.Communication.States.Base;
 using Calrenix.Model.Enum;
+using LogLevel = Calrenix.Model.Enum.LogLevel;
 using Calrenix.Network;
 using Calrenix.Network.Udp;
 
@@ -805,7 +806,7 @@ namespace Calrenix.Access.Communication.StateMachine
                 _extendedOfflineMessageSent = false;
                 _checkAliveMessage = null;
 
-                ErrorLog.WriteEventLog("Unit back alive", string.Format("Unit with ip {0} back alive", _ipAddress), LogLevel.Information);
+                ErrorLog.WriteEventLog("Unit back alive", string.Format("Unit with ip {0} back alive", _ipAddress), LogLevel.Info);
 
                 if (_currentMessage != null)
                 {
@@ -913,9 +914,10 @@ namespace Calrenix.Access.Communication.StateMachine
 
             // when the machine is in the init state, we don't want to add clockings going off when the unit initializes
             // because the command ORDZ creates... handled the same as ORDS for now.
-            if (_currentState != State.Initialization &&
-                _currentState != State.FetchingClockings &&
-                _currentState != State.FetchingEvents &&
+            // The daily update starts with a fetch as well, so its booking replies are skipped too.
+            if (_currentState != State.Init &&
+                _currentState != State.FetchClockings &&
+                _currentState != State.DailyUpdate &&
                 message.Substring(0, 1).ToUpper() == "D")
             {
                 if (isWarnEnabled)
@@ -1125,7 +1127,7 @@ namespace Calrenix.Access.Communication.StateMachine
         /// <param name="originState"></param>
         public void LogUnitAsBackOnline(IState originState)
         {
-            ErrorLog.WriteEventLog("Unit brought back online after interruption", string.Format("Unit {0} was in cooldown, but is now up and running again", IpAddress), LogLevel.Information);
+            ErrorLog.WriteEventLog("Unit brought back online after interruption", string.Format("Unit {0} was in cooldown, but is now up and running again", IpAddress), LogLevel.Info);
             SetCurrentState(State.Idle);
         }
 

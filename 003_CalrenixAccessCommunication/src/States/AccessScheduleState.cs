@@ -60,7 +60,7 @@ namespace Calrenix.Access.Communication.States
         {
             get
             {
-                return State.AccessScheduling;
+                return State.AccesDayScheduleUpdate;
             }
         }
 

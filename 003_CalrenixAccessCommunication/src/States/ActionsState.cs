@@ -61,7 +61,7 @@ namespace Calrenix.Access.Communication.States
         {
             get
             {
-                return State.Actions;
+                return State.Activities;
             }
         }
 

@@ -34,7 +34,7 @@ namespace Calrenix.Access.Communication.States
         /// <summary>
         /// Gets the state the state machine should use once in this state.
         /// </summary>
-        public override State State { get { return State.BellSignals; } }
+        public override State State { get { return State.BellSignalUpdate; } }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="BellSignalsState"/> class.

@@ -44,7 +44,7 @@ namespace Calrenix.Access.Communication.States
         /// <summary>
         /// Gets the state the state machine should use once in this state.
         /// </summary>
-        public override State State { get { return State.DaylightSavingTime; } }
+        public override State State { get { return State.DaylightSaving; } }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="DaylightSavingTimeState"/> class.

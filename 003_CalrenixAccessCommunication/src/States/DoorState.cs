@@ -33,7 +33,7 @@ namespace Calrenix.Access.Communication.States
         /// <summary>
         /// Gets the state the state machine should use once in this state.
         /// </summary>
-        public override State State { get { return State.Door; } }
+        public override State State { get { return State.DoorConfig; } }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="DoorState"/> class.

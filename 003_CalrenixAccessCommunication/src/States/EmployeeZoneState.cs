@@ -19,7 +19,7 @@ namespace Calrenix.Access.Communication.States
 
         EmployeeZoneCommandData_IntelligentUnitData _unitData;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_EmployeeZone; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.EmployeeZoneUpdate; } }
         public EmployeeZoneCommandData_IntelligentUnitData UnitData { get { return _unitData; } }
 
         public EmployeeZoneState(IStateMachine stateMachine, EmployeeZoneCommandData_IntelligentUnitData unitData, 

@@ -29,7 +29,7 @@ namespace Calrenix.Access.Communication.States
         /// <summary>
         /// Gets the state the state machine should use once in this state.
         /// </summary>
-        public override State State { get { return State.EventsRegistration; } }
+        public override State State { get { return State.Events; } }
 
         /// <summary>
         /// Holds the event data.

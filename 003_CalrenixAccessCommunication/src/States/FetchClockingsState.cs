@@ -3,8 +3,6 @@ using System.Web.Services.Protocols;
 using Calrenix.Access.Communication.Cmas.Messages;
 using Calrenix.Access.Communication.EntitySvc;
 using Calrenix.Access.Communication.Helpers;
-using Calrenix.Access.Communication.Interfaces;
-using Calrenix.Access.Communication.Objects;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Access.Communication.States.Base;
 using Calrenix.Model.Enum;
@@ -71,7 +69,7 @@ namespace Calrenix.Access.Communication.States
 
         public override State State
         {
-            get { return State.FetchForClockings; }
+            get { return State.FetchClockings; }
         }
 
         #endregion

@@ -1,6 +1,5 @@
 using Calrenix.Access.Communication.Cmas.Messages;
 using Calrenix.Access.Communication.EntitySvc;
-using Calrenix.Access.Communication.Interfaces;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Access.Communication.States.Base;
 using Calrenix.Model.Enum;
@@ -32,7 +31,7 @@ namespace Calrenix.Access.Communication.States
 
         public override State State
         {
-            get { return State.General; }
+            get { return State.GlobalOptions; }
         }
 
         #endregion

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Calrenix.Access.Communication.EntitySvc;
-using Calrenix.Access.Communication.Interfaces;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Access.Communication.States.Base;
-using Calrenix.Model.Entities;
 using Calrenix.Model.Enum;
 
 namespace Calrenix.Access.Communication.States
@@ -59,7 +57,7 @@ namespace Calrenix.Access.Communication.States
 
         public override State State
         {
-            get { return State.Initialize; }
+            get { return State.Init; }
         }
         #endregion
 

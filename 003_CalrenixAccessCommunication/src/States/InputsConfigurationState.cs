@@ -69,7 +69,7 @@ namespace Calrenix.Access.Communication.States
         /// <summary>
         ///   Indicates the state.
         /// </summary>
-        public override State State => State.InputsConfiguration;
+        public override State State => State.InputConfiguration;
 
         /// <summary>
         ///   Send the command to the unit.

@@ -6,7 +6,6 @@ using Calrenix.Access.Communication.States.Base;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Model.Enum;
 using Calrenix.Network;
-using Calrenix.Utility;
 
 namespace Calrenix.Access.Communication.States
 {
@@ -31,7 +30,7 @@ namespace Calrenix.Access.Communication.States
         byte _readerIndex;
         byte _keycodeIndex;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_KeyCode; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.KeyCodes; } }
 
         public KeyCodesState(IStateMachine stateMachine, KeyCodeCommandData_IntelligentUnitData unitData, 
             SuccessfullReturnDelegate successfullReturnDelegate, FailureReturnDelegate failureReturnDelegate)

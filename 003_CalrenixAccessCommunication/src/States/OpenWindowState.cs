@@ -20,7 +20,7 @@ namespace Calrenix.Access.Communication.States
 
         OpenWindowCommandData_IntelligentUnitData _unitData;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_OpenWindows; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.OpenZonesUpdate; } }
 
         public OpenWindowState(IStateMachine stateMachine, OpenWindowCommandData_IntelligentUnitData unitData, 
             SuccessfullReturnDelegate successfullReturnDelegate, FailureReturnDelegate failureReturnDelegate)

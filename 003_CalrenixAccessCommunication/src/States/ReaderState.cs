@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Calrenix.Access.Communication.Cmas.Messages;
 using Calrenix.Access.Communication.EntitySvc;
 using Calrenix.Access.Communication.Helpers;
-using Calrenix.Access.Communication.Interfaces;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Access.Communication.States.Base;
 using Calrenix.Model.Enum;
@@ -24,7 +23,7 @@ namespace Calrenix.Access.Communication.States
 
         public override State State
         {
-            get { return State.Readers; }
+            get { return State.ReaderConfig; }
         }
 
         #endregion

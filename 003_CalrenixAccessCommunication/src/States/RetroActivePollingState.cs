@@ -1,6 +1,5 @@
 using System;
 using Calrenix.Access.Communication.Cmas.Messages;
-using Calrenix.Access.Communication.Interfaces;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Access.Communication.States.Base;
 using Calrenix.Model.Enum;

@@ -1,5 +1,4 @@
 using Calrenix.Access.Communication.Cmas.Messages;
-using Calrenix.Access.Communication.Interfaces;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Access.Communication.States.Base;
 using Calrenix.Model.Enum;

@@ -21,7 +21,7 @@ namespace Calrenix.Access.Communication.States
         private static bool isFatalEnabled = log.IsFatalEnabled;
         private static bool isWarnEnabled = log.IsWarnEnabled;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_TerminalVersion; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.TerminalVersion; } }
 
         public TerminalVersionState(IStateMachine stateMachine, string ipAddress, SuccessfullReturnDelegate successfullReturnDelegate, FailureReturnDelegate failureReturnDelegate)
             : base(stateMachine, ipAddress, successfullReturnDelegate, failureReturnDelegate) {

@@ -24,7 +24,7 @@ namespace Calrenix.Access.Communication.States
         TimeSyncCommandData_IntelligentUnitData _unitData;
         private Dictionary<string, IState> _subcommands;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_TimeSync; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.TimeSync; } }
 
         public TimeSyncState(IStateMachine stateMachine, TimeSyncCommandData_IntelligentUnitData unitData, 
             SuccessfullReturnDelegate successfullReturnDelegate, FailureReturnDelegate failureReturnDelegate)

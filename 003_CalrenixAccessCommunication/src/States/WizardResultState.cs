@@ -23,7 +23,7 @@ namespace Calrenix.Access.Communication.States
         InteractiveCommand _interactiveCommand = InteractiveCommand.Clearburglaralarm;
         int _doorNumber = -1;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_WizardResult; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.WizardResult; } }
 
         public WizardResultState(IStateMachine iStateMachine, string ipAddress, InteractiveCommand interactiveCommand, int doornumber, 
             SuccessfullReturnDelegate success, FailureReturnDelegate failure) : base(iStateMachine, ipAddress, success, failure) {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Calrenix.Model.Core;
-using Calrenix.Rad.Data;
 namespace Calrenix.Model.Access{
 /// <summary>
 /// Typed view over one IEntity record. Every property reads and writes the shared record directly,

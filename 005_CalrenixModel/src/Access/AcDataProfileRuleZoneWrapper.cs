@@ -1,5 +1,4 @@
 using System;
-using Matrix = Calrenix.Model.Matrix;
 using Calrenix.Model.Core;
 
 namespace Calrenix.Model.Access {

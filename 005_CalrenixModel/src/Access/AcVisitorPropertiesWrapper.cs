@@ -2,10 +2,7 @@ using System;
 
 using log4net;
 
-using Calrenix.Model.Secure;
 using Calrenix.Model.Core;
-using Calrenix.Model.Generic;
-using Calrenix.Model.Persistence;
 
 namespace Calrenix.Model.Access
 {

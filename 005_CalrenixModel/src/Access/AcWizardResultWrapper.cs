@@ -4,7 +4,6 @@ namespace Calrenix.Model.Access
 	using System.Data.Linq;
 	using Calrenix.Model;
 	using Calrenix.Model.Access;
-	using Calrenix.Tools;
 
 	/// <summary>
 	/// Typed view over one IEntity record holding the result of an interactive command. It records

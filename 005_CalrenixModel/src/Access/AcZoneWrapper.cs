@@ -1,8 +1,6 @@
 using System;
 using Calrenix.Model.Enum;
 using Calrenix.Model.Core;
-using Calrenix.Model.FireManagement;
-using Calrenix.Model.HwCustom;
 using Calrenix.Model;
 
 namespace Calrenix.Model.Access

@@ -6,24 +6,24 @@ namespace Calrenix.Model.Calendar {
     /// AbsenceRqst Gp AbsenceCode
     /// Groep van afwezigheidscode.
     /// </summary>
-    public class CaAbsenceRqstGpAbsenceCodeWrapper : Calrenix.Model.Core.IEntityWrapper {
+    public class CaAbsenceRqstGpAbsenceCodeWrapper : Calrenix.Model.IEntityWrapper {
         
         /// <summary>
         /// This is the only state the wrapper holds. Each property maps to one key of the record.
         /// Each link uses an id key plus a key ending in LookUpValue that holds the related record
         /// or its wrapper.
         /// </summary>
-        private Calrenix.Model.Core.IEntity _entity;
+        private Calrenix.Model.IEntity _entity;
         
         /// <summary>
         /// The given record is kept as it is, not copied. Every accessor reads and writes it
         /// directly, and with a null record every accessor throws NullReferenceException.
         /// </summary>
-        public CaAbsenceRqstGpAbsenceCodeWrapper(Calrenix.Model.Core.IEntity entity) {
+        public CaAbsenceRqstGpAbsenceCodeWrapper(Calrenix.Model.IEntity entity) {
             this._entity = entity;
         }
         
-        public virtual Calrenix.Model.Core.IEntity IEntity {
+        public virtual Calrenix.Model.IEntity IEntity {
             get {
                 // This returns the same instance given to the constructor, so changes made through
                 // it show through this wrapper and the other way round.
@@ -99,8 +99,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoUserWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -114,7 +114,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetCreatedByLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity) {
             // The record is wrapped first, so a lookup set this way is stored as a CoUserWrapper
             // and comes back from the getter without a new wrapper.
             Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
@@ -172,8 +172,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoUserWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -185,7 +185,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetUpdatedByLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
             this.SetUpdatedByLookup(wrapper);
         }
@@ -222,8 +222,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoUserWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -235,7 +235,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetOwnerIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
             this.SetOwnerIdLookup(wrapper);
         }
@@ -273,8 +273,8 @@ namespace Calrenix.Model.Calendar {
                     return ((CaAbsenceRqstGpWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new CaAbsenceRqstGpWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new CaAbsenceRqstGpWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -286,7 +286,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetAbsenceRqstGpIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetAbsenceRqstGpIdLookup(Calrenix.Model.IEntity entity) {
             CaAbsenceRqstGpWrapper wrapper = new CaAbsenceRqstGpWrapper(entity);
             this.SetAbsenceRqstGpIdLookup(wrapper);
         }
@@ -323,8 +323,8 @@ namespace Calrenix.Model.Calendar {
                     return ((CaCounterWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new CaCounterWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new CaCounterWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -336,7 +336,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetCounterIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetCounterIdLookup(Calrenix.Model.IEntity entity) {
             CaCounterWrapper wrapper = new CaCounterWrapper(entity);
             this.SetCounterIdLookup(wrapper);
         }
@@ -389,8 +389,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoLicenseeWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoLicenseeWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoLicenseeWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -402,7 +402,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetLicenseeIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoLicenseeWrapper wrapper = new Calrenix.Model.Core.CoLicenseeWrapper(entity);
             this.SetLicenseeIdLookup(wrapper);
         }
@@ -422,23 +422,23 @@ namespace Calrenix.Model.Calendar {
     /// AbsenceRqst Gp BenefitCode
     /// Group Absence Request Benefit Code.
     /// </summary>
-    public class CaAbsenceRqstGpBenefitCodeWrapper : Calrenix.Model.Core.IEntityWrapper {
+    public class CaAbsenceRqstGpBenefitCodeWrapper : Calrenix.Model.IEntityWrapper {
         
         /// <summary>
         /// Same layout as the absence-code wrapper, with a benefit-code link in place of the
         /// counter link. It reads ConcurrencyId with Convert.ToInt32.
         /// </summary>
-        private Calrenix.Model.Core.IEntity _entity;
+        private Calrenix.Model.IEntity _entity;
         
         /// <summary>
         /// The record is kept without a copy or a null check. A null record makes every accessor
         /// throw.
         /// </summary>
-        public CaAbsenceRqstGpBenefitCodeWrapper(Calrenix.Model.Core.IEntity entity) {
+        public CaAbsenceRqstGpBenefitCodeWrapper(Calrenix.Model.IEntity entity) {
             this._entity = entity;
         }
         
-        public virtual Calrenix.Model.Core.IEntity IEntity {
+        public virtual Calrenix.Model.IEntity IEntity {
             get {
                 return this._entity;
             }
@@ -510,8 +510,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoUserWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -523,7 +523,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetCreatedByLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
             this.SetCreatedByLookup(wrapper);
         }
@@ -574,8 +574,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoUserWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -587,7 +587,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetUpdatedByLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
             this.SetUpdatedByLookup(wrapper);
         }
@@ -620,8 +620,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoUserWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -633,7 +633,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetOwnerIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
             this.SetOwnerIdLookup(wrapper);
         }
@@ -667,8 +667,8 @@ namespace Calrenix.Model.Calendar {
                     return ((CaAbsenceRqstGpWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new CaAbsenceRqstGpWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new CaAbsenceRqstGpWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -680,7 +680,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetAbsenceRqstGpIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetAbsenceRqstGpIdLookup(Calrenix.Model.IEntity entity) {
             CaAbsenceRqstGpWrapper wrapper = new CaAbsenceRqstGpWrapper(entity);
             this.SetAbsenceRqstGpIdLookup(wrapper);
         }
@@ -718,8 +718,8 @@ namespace Calrenix.Model.Calendar {
                     return ((CaBenefitCodeWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new CaBenefitCodeWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new CaBenefitCodeWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -731,7 +731,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetBenefitCodeIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetBenefitCodeIdLookup(Calrenix.Model.IEntity entity) {
             CaBenefitCodeWrapper wrapper = new CaBenefitCodeWrapper(entity);
             this.SetBenefitCodeIdLookup(wrapper);
         }
@@ -788,8 +788,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoLicenseeWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoLicenseeWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoLicenseeWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -801,7 +801,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetLicenseeIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoLicenseeWrapper wrapper = new Calrenix.Model.Core.CoLicenseeWrapper(entity);
             this.SetLicenseeIdLookup(wrapper);
         }
@@ -822,23 +822,23 @@ namespace Calrenix.Model.Calendar {
     /// AbsenceRqstGpCounter
     /// Afwezigheidsaanvraag Groep Teller.
     /// </summary>
-    public class CaAbsenceRqstGpCounterWrapper : Calrenix.Model.Core.IEntityWrapper {
+    public class CaAbsenceRqstGpCounterWrapper : Calrenix.Model.IEntityWrapper {
         
         /// <summary>
         /// Same layout as the absence-code wrapper, linking a group to a counter. It reads
         /// ConcurrencyId with Convert.ToInt32.
         /// </summary>
-        private Calrenix.Model.Core.IEntity _entity;
+        private Calrenix.Model.IEntity _entity;
         
         /// <summary>
         /// The record is kept without a copy or a null check. A null record makes every accessor
         /// throw.
         /// </summary>
-        public CaAbsenceRqstGpCounterWrapper(Calrenix.Model.Core.IEntity entity) {
+        public CaAbsenceRqstGpCounterWrapper(Calrenix.Model.IEntity entity) {
             this._entity = entity;
         }
         
-        public virtual Calrenix.Model.Core.IEntity IEntity {
+        public virtual Calrenix.Model.IEntity IEntity {
             get {
                 return this._entity;
             }
@@ -906,8 +906,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoUserWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -919,7 +919,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetCreatedByLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
             this.SetCreatedByLookup(wrapper);
         }
@@ -968,8 +968,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoUserWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -981,7 +981,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetUpdatedByLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
             this.SetUpdatedByLookup(wrapper);
         }
@@ -1014,8 +1014,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoUserWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoUserWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -1027,7 +1027,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetOwnerIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
             this.SetOwnerIdLookup(wrapper);
         }
@@ -1061,8 +1061,8 @@ namespace Calrenix.Model.Calendar {
                     return ((CaAbsenceRqstGpWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new CaAbsenceRqstGpWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new CaAbsenceRqstGpWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -1074,7 +1074,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetAbsenceRqstGpIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetAbsenceRqstGpIdLookup(Calrenix.Model.IEntity entity) {
             CaAbsenceRqstGpWrapper wrapper = new CaAbsenceRqstGpWrapper(entity);
             this.SetAbsenceRqstGpIdLookup(wrapper);
         }
@@ -1112,8 +1112,8 @@ namespace Calrenix.Model.Calendar {
                     return ((CaCounterWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new CaCounterWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new CaCounterWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -1125,7 +1125,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetCounterIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetCounterIdLookup(Calrenix.Model.IEntity entity) {
             CaCounterWrapper wrapper = new CaCounterWrapper(entity);
             this.SetCounterIdLookup(wrapper);
         }
@@ -1178,8 +1178,8 @@ namespace Calrenix.Model.Calendar {
                     return ((Calrenix.Model.Core.CoLicenseeWrapper)(value));
                 }
                 else {
-                    if ((value is Calrenix.Model.Core.IEntity)) {
-                        return new Calrenix.Model.Core.CoLicenseeWrapper(((Calrenix.Model.Core.IEntity)(value)));
+                    if ((value is Calrenix.Model.IEntity)) {
+                        return new Calrenix.Model.Core.CoLicenseeWrapper(((Calrenix.Model.IEntity)(value)));
                     }
                     else {
                         return null;
@@ -1191,7 +1191,7 @@ namespace Calrenix.Model.Calendar {
             }
         }
         
-        public virtual void SetLicenseeIdLookup(Calrenix.Model.Core.IEntity entity) {
+        public virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity) {
             Calrenix.Model.Core.CoLicenseeWrapper wrapper = new Calrenix.Model.Core.CoLicenseeWrapper(entity);
             this.SetLicenseeIdLookup(wrapper);
         }

@@ -1,9 +1,6 @@
 using System;
 using System.Xml.XPath;
 using log4net;
-using Calrenix.Framework.Entity;
-using Calrenix.Framework.Persistency;
-using Calrenix.Framework.Test;
 using Calrenix.Model;
 using Calrenix.Model.Core;
 

@@ -1,5 +1,4 @@
 using System;
-using Calrenix.Expressions;
 using Calrenix.Model.Core;
 
 namespace Calrenix.Model.Calendar

@@ -4,8 +4,6 @@ using System;
 
 using Calrenix.Model;
 using Calrenix.Model.Query;
-using Calrenix.Model.Enterprise.Extras;
-using Calrenix.Model.Enterprise;
 
 namespace Calrenix.Model.Connector
 {

@@ -1,6 +1,4 @@
 using System;
-using Calrenix.Framework.Model;
-using Calrenix.Framework.Model.Filtering;
 namespace Calrenix.Model.Connector
 {
 	/// <summary>

@@ -1,6 +1,4 @@
 using System;
-using Calrenix.Data;
-using Calrenix.Query;
 using Calrenix.Model.Core;
 using Calrenix.Model.Project;
 
@@ -200,8 +198,8 @@ namespace Calrenix.Model.Connector {
 			return _entity["ValueAsDecimal"]==null; 
 		}
 		
-		public virtual Calrenix.Data.IEntityCollection MapCoEmployeeToE4Employee {
-			get { return (Calrenix.Data.IEntityCollection)_entity["MapCoEmployeeToE4Employee"]; }
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee {
+			get { return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee"]; }
 		}
 	}
 }

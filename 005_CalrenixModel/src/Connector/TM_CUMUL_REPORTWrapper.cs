@@ -1,12 +1,6 @@
 using System;
-using Calrenix.Core;
-using Calrenix.Data;
-using Calrenix.Query;
 using Calrenix.Model.Core;
-using Calrenix.WebControls;
 using Calrenix.Model.EffSystem;
-using Calrenix.Web;
-using Calrenix.Services.Utils;
 
 namespace Calrenix.Model.Connector {
 	/// <summary>
@@ -172,8 +166,8 @@ namespace Calrenix.Model.Connector {
 			return _entity["CUMUL_PERIOD"]==null; 
 		}
 		
-		public virtual Calrenix.Data.IEntityCollection MapCoEmployeeToE4Employee {
-			get { return (Calrenix.Data.IEntityCollection)_entity["MapCoEmployeeToE4Employee"]; }
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee {
+			get { return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee"]; }
 		}
 	}
 }

@@ -7,11 +7,7 @@
 using System;
 
 using Calrenix;
-using Calrenix.Util;
-using Calrenix.App;
-using Calrenix.Orm;
 using Calrenix.Model;
-using Calrenix.Security;
 
 using Calrenix.Model.Project;
 using Calrenix.Model.Connector;

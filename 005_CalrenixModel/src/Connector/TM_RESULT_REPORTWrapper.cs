@@ -1,13 +1,7 @@
 using System;
-using Calrenix.Core;
-using Calrenix.Data;
-using Calrenix.Query;
 using Calrenix.Model.Core;
 using Calrenix.Model.Project;
-using Calrenix.WebControls;
 using Calrenix.Model.EffSystem;
-using Calrenix.Web;
-using Calrenix.Services.Utils;
 
 namespace Calrenix.Model.Connector {
 	/// <summary>
@@ -363,23 +357,23 @@ namespace Calrenix.Model.Connector {
 		/// Read-only. The cast gives null when the field is null and throws if it holds anything
 		/// but an IEntityCollection.
 		/// </summary>
-		public virtual Calrenix.Data.IEntityCollection MapCoEmployeeToE4Employee {
-			get { return (Calrenix.Data.IEntityCollection)_entity["MapCoEmployeeToE4Employee"]; }
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee {
+			get { return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee"]; }
 		}
 		
 		/// <summary>
 		/// DEPT1 to DEPT3 are read-only collections with the same cast rule.
 		/// </summary>
-		public virtual Calrenix.Data.IEntityCollection DEPT1 {
-			get { return (Calrenix.Data.IEntityCollection)_entity["DEPT1"]; }
+		public virtual Calrenix.Model.IEntityCollection DEPT1 {
+			get { return (Calrenix.Model.IEntityCollection)_entity["DEPT1"]; }
 		}
 		
-		public virtual Calrenix.Data.IEntityCollection DEPT2 {
-			get { return (Calrenix.Data.IEntityCollection)_entity["DEPT2"]; }
+		public virtual Calrenix.Model.IEntityCollection DEPT2 {
+			get { return (Calrenix.Model.IEntityCollection)_entity["DEPT2"]; }
 		}
 		
-		public virtual Calrenix.Data.IEntityCollection DEPT3 {
-			get { return (Calrenix.Data.IEntityCollection)_entity["DEPT3"]; }
+		public virtual Calrenix.Model.IEntityCollection DEPT3 {
+			get { return (Calrenix.Model.IEntityCollection)_entity["DEPT3"]; }
 		}
 	}
 }

@@ -1,10 +1,6 @@
 using System;
-using Calrenix.Model.Base;
 using Calrenix.Model.Core;
-using Calrenix.Model.Payroll;
 using Calrenix.Model.Project;
-using Calrenix.Model.Finance;
-using Calrenix.Model.Action;
 
 namespace Calrenix.Model.Connector
 {

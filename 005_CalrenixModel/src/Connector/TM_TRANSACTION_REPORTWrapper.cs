@@ -1,6 +1,5 @@
 using System;
 
-using Calrenix.Model.UserModel;
 
 
 namespace Calrenix.Model.Connector {

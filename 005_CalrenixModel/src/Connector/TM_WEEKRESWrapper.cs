@@ -3,8 +3,6 @@ namespace Calrenix.Model.Connector
 	#region Using Directives
 
 	using System;
-	using Calrenix.Framework.Data;
-	using Calrenix.Framework.Collections;
 
 	using Calrenix.Model;
 	using Calrenix.Model.Core;

@@ -5,13 +5,13 @@ namespace Calrenix.Model.Core
 	/// <summary>
 	/// Calrenix entity wrapper class for entity CoDataProfileRole.
 	/// </summary>
-	public class CoDataProfileRoleWrapper : Galviro.Sphinx.IEntityWrapper
+	public class CoDataProfileRoleWrapper : Calrenix.Model.IEntityWrapper
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="CoDataProfileRoleWrapper"/> class.
 		/// </summary>
 		/// <param name="entity">The entity.</param>
-		public CoDataProfileRoleWrapper(Galviro.Sphinx.IEntity entity)
+		public CoDataProfileRoleWrapper(Calrenix.Model.IEntity entity)
 		{
 			// The wrapper keeps this entity reference rather than a copy. Every setter below
 			// writes straight into that record, so other holders of the same entity see each
@@ -24,7 +24,7 @@ namespace Calrenix.Model.Core
 		/// Returns the same instance given to the constructor, so the record can be handed back to
 		/// code that works with untyped entities.
 		/// </summary>
-		public virtual Galviro.Sphinx.IEntity IEntity
+		public virtual Calrenix.Model.IEntity IEntity
 		{
 			get
 			{
@@ -132,8 +132,8 @@ namespace Calrenix.Model.Core
 				// included, yields null.
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -151,7 +151,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoDataProfileRole given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetCreatedByLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			// Delegating keeps the id copy in one place, and an override of the wrapper overload
@@ -238,8 +238,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["UpdatedByLookUpValue"];
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -254,7 +254,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoDataProfileRole given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetUpdatedByLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetUpdatedByLookup(tmpValue);
@@ -309,8 +309,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["OwnerIdLookUpValue"];
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -325,7 +325,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoDataProfileRole given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetOwnerIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetOwnerIdLookup(tmpValue);
@@ -382,8 +382,8 @@ namespace Calrenix.Model.Core
 				// each read.
 				if (tmpValue is CoDataProfileWrapper)
 					return (CoDataProfileWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoDataProfileWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoDataProfileWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -398,7 +398,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoDataProfileWrapper for this CoDataProfileRole given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoDataProfile to set the lookup to.</param>
-		public  virtual void SetDataProfileIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetDataProfileIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoDataProfileWrapper tmpValue = new CoDataProfileWrapper(entity);
 			SetDataProfileIdLookup(tmpValue);
@@ -453,8 +453,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["RoleIdLookUpValue"];
 				if (tmpValue is CoRoleWrapper)
 					return (CoRoleWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoRoleWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoRoleWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -469,7 +469,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoRoleWrapper for this CoDataProfileRole given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoRole to set the lookup to.</param>
-		public  virtual void SetRoleIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetRoleIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoRoleWrapper tmpValue = new CoRoleWrapper(entity);
 			SetRoleIdLookup(tmpValue);
@@ -559,8 +559,8 @@ namespace Calrenix.Model.Core
 				// stored type yields null.
 				if (tmpValue is CoLicenseeWrapper)
 					return (CoLicenseeWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoLicenseeWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoLicenseeWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -575,7 +575,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoLicenseeWrapper for this CoDataProfileRole given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoLicensee to set the lookup to.</param>
-		public  virtual void SetLicenseeIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoLicenseeWrapper tmpValue = new CoLicenseeWrapper(entity);
 			SetLicenseeIdLookup(tmpValue);
@@ -605,7 +605,7 @@ namespace Calrenix.Model.Core
 		/// <summary>
 		/// Access to the underlying entity.
 		/// </summary>
-		private Galviro.Sphinx.IEntity _entity;
+		private Calrenix.Model.IEntity _entity;
 	
 	}
 }

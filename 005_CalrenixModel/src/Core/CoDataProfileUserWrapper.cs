@@ -5,13 +5,13 @@ namespace Calrenix.Model.Core
 	/// <summary>
 	/// Calrenix entity wrapper class for entity CoDataProfileUser.
 	/// </summary>
-	public class CoDataProfileUserWrapper : Galviro.Sphinx.IEntityWrapper
+	public class CoDataProfileUserWrapper : Calrenix.Model.IEntityWrapper
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="CoDataProfileUserWrapper"/> class.
 		/// </summary>
 		/// <param name="entity">The entity.</param>
-		public CoDataProfileUserWrapper(Galviro.Sphinx.IEntity entity)
+		public CoDataProfileUserWrapper(Calrenix.Model.IEntity entity)
 		{
 			// The entity reference is kept as given, and setters write through to it. A null
 			// entity is not rejected; members then throw NullReferenceException when used.
@@ -21,7 +21,7 @@ namespace Calrenix.Model.Core
 		/// <summary>
 		/// Hands back the very instance passed in, for code that needs the untyped record.
 		/// </summary>
-		public virtual Galviro.Sphinx.IEntity IEntity
+		public virtual Calrenix.Model.IEntity IEntity
 		{
 			get
 			{
@@ -127,8 +127,8 @@ namespace Calrenix.Model.Core
 				// afresh on every read. Any other value, including null, gives null.
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -145,7 +145,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoDataProfileUser given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetCreatedByLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			// Routes through the wrapper overload so the id copy happens in one place, and
@@ -231,8 +231,8 @@ namespace Calrenix.Model.Core
 				// gets a new wrapper, and anything else gives null.
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -247,7 +247,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoDataProfileUser given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetUpdatedByLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetUpdatedByLookup(tmpValue);
@@ -302,8 +302,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["OwnerIdLookUpValue"];
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -318,7 +318,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoDataProfileUser given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetOwnerIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetOwnerIdLookup(tmpValue);
@@ -373,8 +373,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["DataProfileIdLookUpValue"];
 				if (tmpValue is CoDataProfileWrapper)
 					return (CoDataProfileWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoDataProfileWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoDataProfileWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -389,7 +389,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoDataProfileWrapper for this CoDataProfileUser given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoDataProfile to set the lookup to.</param>
-		public  virtual void SetDataProfileIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetDataProfileIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoDataProfileWrapper tmpValue = new CoDataProfileWrapper(entity);
 			SetDataProfileIdLookup(tmpValue);
@@ -446,8 +446,8 @@ namespace Calrenix.Model.Core
 				// UserId column unless SetUserIdLookup is used.
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -462,7 +462,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoDataProfileUser given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetUserIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetUserIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetUserIdLookup(tmpValue);
@@ -548,8 +548,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["LicenseeIdLookUpValue"];
 				if (tmpValue is CoLicenseeWrapper)
 					return (CoLicenseeWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoLicenseeWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoLicenseeWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -564,7 +564,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoLicenseeWrapper for this CoDataProfileUser given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoLicensee to set the lookup to.</param>
-		public  virtual void SetLicenseeIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoLicenseeWrapper tmpValue = new CoLicenseeWrapper(entity);
 			SetLicenseeIdLookup(tmpValue);
@@ -594,7 +594,7 @@ namespace Calrenix.Model.Core
 		/// <summary>
 		/// Access to the underlying entity.
 		/// </summary>
-		private Galviro.Sphinx.IEntity _entity;
+		private Calrenix.Model.IEntity _entity;
 	
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 
 using Calrenix.Model.Core;
-using Calrenix.Model.Util;
 using Calrenix.Model.Enum;
 
 

@@ -1,9 +1,6 @@
 namespace Calrenix.Model.Core
 {
 	using System;
-	using Kwali;
-	using Kwali.Bll;
-	using Adf.Bll;
 	
 	/// <summary>
 	/// Typed view over one employee record. It keeps no values of its own: every property reads and
@@ -809,405 +806,405 @@ namespace Calrenix.Model.Core
 			return _entity["ContentType"] == null || (string)_entity["ContentType"] == string.Empty;
 		}
 		
-		public virtual Kwali.IEntityCollection TmComment
+		public virtual Calrenix.Model.IEntityCollection TmComment
 		{
 			get
 			{
 				// Related child rows are keyed as "<table>.<referencing column>". The cast yields
 				// null when the field is absent or null and throws if it holds another type. There
 				// is no setter, so the collection is reached only through the entity.
-				return (Kwali.IEntityCollection)_entity["TmComment.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["TmComment.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CaAbsenceRequest
+		public virtual Calrenix.Model.IEntityCollection CaAbsenceRequest
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CaAbsenceRequest.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CaAbsenceRequest.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoEmergencyContact
+		public virtual Calrenix.Model.IEntityCollection CoEmergencyContact
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoEmergencyContact.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoEmergencyContact.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoEmployeeContract
+		public virtual Calrenix.Model.IEntityCollection CoEmployeeContract
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoEmployeeContract.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoEmployeeContract.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoHomeLaborLevel
+		public virtual Calrenix.Model.IEntityCollection CoHomeLaborLevel
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoHomeLaborLevel.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoHomeLaborLevel.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoTimeClock
+		public virtual Calrenix.Model.IEntityCollection CoTimeClock
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoTimeClock.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoTimeClock.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoKioskLogin
+		public virtual Calrenix.Model.IEntityCollection CoKioskLogin
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoKioskLogin.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoKioskLogin.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoEmployeeAccessGroup
+		public virtual Calrenix.Model.IEntityCollection CoEmployeeAccessGroup
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoEmployeeAccessGroup.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoEmployeeAccessGroup.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoEmployeeAccessOverride
+		public virtual Calrenix.Model.IEntityCollection CoEmployeeAccessOverride
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoEmployeeAccessOverride.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoEmployeeAccessOverride.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoEmployeeTimePolicy
+		public virtual Calrenix.Model.IEntityCollection CoEmployeeTimePolicy
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoEmployeeTimePolicy.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoEmployeeTimePolicy.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoEmployeePhone
+		public virtual Calrenix.Model.IEntityCollection CoEmployeePhone
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoEmployeePhone.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoEmployeePhone.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoEmployeeSkill
+		public virtual Calrenix.Model.IEntityCollection CoEmployeeSkill
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoEmployeeSkill.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoEmployeeSkill.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection WfInstance
+		public virtual Calrenix.Model.IEntityCollection WfInstance
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["WfInstance.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["WfInstance.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoEmployeeBadge
+		public virtual Calrenix.Model.IEntityCollection CoEmployeeBadge
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoEmployeeBadge.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoEmployeeBadge.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection AcPunch
+		public virtual Calrenix.Model.IEntityCollection AcPunch
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["AcPunch.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["AcPunch.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection AcPunchEmployeeGuideId
+		public virtual Calrenix.Model.IEntityCollection AcPunchEmployeeGuideId
 		{
 			get
 			{
 				// This is the same child table as AcPunch, reached through its EmployeeGuideId
 				// column, so it needs a distinct key.
-				return (Kwali.IEntityCollection)_entity["AcPunch.EmployeeGuideId"];
+				return (Calrenix.Model.IEntityCollection)_entity["AcPunch.EmployeeGuideId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection AcEmployeeProperties
+		public virtual Calrenix.Model.IEntityCollection AcEmployeeProperties
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["AcEmployeeProperties.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["AcEmployeeProperties.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TM_TRANSACTIONEMPLOYEE_NUMBER
+		public virtual Calrenix.Model.IEntityCollection TM_TRANSACTIONEMPLOYEE_NUMBER
 		{
 			get
 			{
 				// These relations go through an EMPLOYEE_NUMBER column rather than EmployeeId.
-				return (Kwali.IEntityCollection)_entity["TM_TRANSACTION.EMPLOYEE_NUMBER"];
+				return (Calrenix.Model.IEntityCollection)_entity["TM_TRANSACTION.EMPLOYEE_NUMBER"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TM_RESULTEMPLOYEE_NUMBER
+		public virtual Calrenix.Model.IEntityCollection TM_RESULTEMPLOYEE_NUMBER
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["TM_RESULT.EMPLOYEE_NUMBER"];
+				return (Calrenix.Model.IEntityCollection)_entity["TM_RESULT.EMPLOYEE_NUMBER"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TM_PUNCHEMPLOYEE_NUMBER
+		public virtual Calrenix.Model.IEntityCollection TM_PUNCHEMPLOYEE_NUMBER
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["TM_PUNCH.EMPLOYEE_NUMBER"];
+				return (Calrenix.Model.IEntityCollection)_entity["TM_PUNCH.EMPLOYEE_NUMBER"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection BenefitTotalEMPLOYEE_NUMBER
+		public virtual Calrenix.Model.IEntityCollection BenefitTotalEMPLOYEE_NUMBER
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["BenefitTotal.EMPLOYEE_NUMBER"];
+				return (Calrenix.Model.IEntityCollection)_entity["BenefitTotal.EMPLOYEE_NUMBER"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TM_LINKEMPLOYEE_NUMBER
+		public virtual Calrenix.Model.IEntityCollection TM_LINKEMPLOYEE_NUMBER
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["TM_LINK.EMPLOYEE_NUMBER"];
+				return (Calrenix.Model.IEntityCollection)_entity["TM_LINK.EMPLOYEE_NUMBER"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TM_CUMULEMPLOYEE_NUMBER
+		public virtual Calrenix.Model.IEntityCollection TM_CUMULEMPLOYEE_NUMBER
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["TM_CUMUL.EMPLOYEE_NUMBER"];
+				return (Calrenix.Model.IEntityCollection)_entity["TM_CUMUL.EMPLOYEE_NUMBER"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TM_BENEFITDETAILEMPLOYEE_NUMBER
+		public virtual Calrenix.Model.IEntityCollection TM_BENEFITDETAILEMPLOYEE_NUMBER
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["TM_BENEFITDETAIL.EMPLOYEE_NUMBER"];
+				return (Calrenix.Model.IEntityCollection)_entity["TM_BENEFITDETAIL.EMPLOYEE_NUMBER"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TM_EXCEPTIONEMPLOYEE_NUMBER
+		public virtual Calrenix.Model.IEntityCollection TM_EXCEPTIONEMPLOYEE_NUMBER
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["TM_EXCEPTION.EMPLOYEE_NUMBER"];
+				return (Calrenix.Model.IEntityCollection)_entity["TM_EXCEPTION.EMPLOYEE_NUMBER"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection AcEmployeeZone
+		public virtual Calrenix.Model.IEntityCollection AcEmployeeZone
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["AcEmployeeZone.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["AcEmployeeZone.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection SyIntelligentUnitDoorStateLastOpenEmployeeId
+		public virtual Calrenix.Model.IEntityCollection SyIntelligentUnitDoorStateLastOpenEmployeeId
 		{
 			get
 			{
 				// Rows here refer to the employee through LastOpenEmployeeId.
-				return (Kwali.IEntityCollection)_entity["SyIntelligentUnitDoorState.LastOpenEmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["SyIntelligentUnitDoorState.LastOpenEmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TmTimeSheetStatus
+		public virtual Calrenix.Model.IEntityCollection TmTimeSheetStatus
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["TmTimeSheetStatus.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["TmTimeSheetStatus.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TmBlockTransferStatus
+		public virtual Calrenix.Model.IEntityCollection TmBlockTransferStatus
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["TmBlockTransferStatus.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["TmBlockTransferStatus.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection TmExceptionCorrectionStatus
+		public virtual Calrenix.Model.IEntityCollection TmExceptionCorrectionStatus
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["TmExceptionCorrectionStatus.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["TmExceptionCorrectionStatus.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoEmployeeMoreData
+		public virtual Calrenix.Model.IEntityCollection CoEmployeeMoreData
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoEmployeeMoreData.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoEmployeeMoreData.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoInterfaces
+		public virtual Calrenix.Model.IEntityCollection CoInterfaces
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoInterfaces.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoInterfaces.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection SyReportFilterData
+		public virtual Calrenix.Model.IEntityCollection SyReportFilterData
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["SyReportFilterData.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["SyReportFilterData.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection CoGroupEditStatusDetail
+		public virtual Calrenix.Model.IEntityCollection CoGroupEditStatusDetail
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["CoGroupEditStatusDetail.EmployeeId"];
+				return (Calrenix.Model.IEntityCollection)_entity["CoGroupEditStatusDetail.EmployeeId"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection AcRuleEmployee
+		public virtual Calrenix.Model.IEntityCollection AcRuleEmployee
 		{
 			get
 			{
 				// This key and the MapCoEmployeeToE4Employee keys below carry no column suffix, so
 				// they must match the entity's field names exactly as written.
-				return (Kwali.IEntityCollection)_entity["AcRuleEmployee"];
+				return (Calrenix.Model.IEntityCollection)_entity["AcRuleEmployee"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee
 		{
 			get
 			{
 				// Each numbered variant is a separate field on the entity, read under its own key.
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee2
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee2
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee2"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee2"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee3
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee3
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee3"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee3"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee4
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee4
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee4"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee4"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee5
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee5
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee5"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee5"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee6
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee6
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee6"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee6"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee7
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee7
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee7"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee7"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee8
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee8
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee8"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee8"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee9
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee9
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee9"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee9"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee10
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee10
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee10"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee10"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee11
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee11
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee11"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee11"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee12
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee12
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee12"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee12"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee13
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee13
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee13"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee13"];
 			}
 		}
 		
-		public virtual Kwali.IEntityCollection MapCoEmployeeToE4Employee14
+		public virtual Calrenix.Model.IEntityCollection MapCoEmployeeToE4Employee14
 		{
 			get
 			{
-				return (Kwali.IEntityCollection)_entity["MapCoEmployeeToE4Employee14"];
+				return (Calrenix.Model.IEntityCollection)_entity["MapCoEmployeeToE4Employee14"];
 			}
 		}
 	}

@@ -1,9 +1,6 @@
 namespace Calrenix.Model.Core
 {
 	using System;
-	using Kwali;
-	using Kwali.Bll;
-	using Adf.Bll;
 	
 	/// <summary>
 	/// Typed view over one entity-copy record that stores nothing itself. Members read and write

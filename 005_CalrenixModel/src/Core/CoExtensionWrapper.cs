@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Web.Security;
-using Calrenix.Structure.Model.Entity;
 
 namespace Calrenix.Model.Core
 {

@@ -1,6 +1,5 @@
 using System;
 using Calrenix.Model;
-using Calrenix.Model.Metadata;
 
 
 namespace Calrenix.Model.Core {

@@ -1,7 +1,6 @@
 using System;
 
 using Calrenix.Model.Core;
-using Calrenix.Model.Util;
 
 
 namespace Calrenix.Model.Core

@@ -4,20 +4,20 @@ namespace Calrenix.Model.Core  {
    /// id and a start and end date, each id with its lookup slot, plus audit and licensee fields.
    /// All state lives in the wrapped entity.
    /// </summary>
-   public class CoHomeLaborLevelWrapper: Calrenix.Util.Data.IEntityWrapper
+   public class CoHomeLaborLevelWrapper: Calrenix.Model.IEntityWrapper
    {
-      private Calrenix.Util.Data.IEntity _entity;
+      private Calrenix.Model.IEntity _entity;
       
       /// <summary>
       /// The entity is held by reference, so writes here reach every other holder of it and
       /// IEntity.
       /// </summary>
-      public CoHomeLaborLevelWrapper(Calrenix.Util.Data.IEntity entity) 
+      public CoHomeLaborLevelWrapper(Calrenix.Model.IEntity entity) 
       {
          _entity = entity;
       }
       
-      public virtual Calrenix.Util.Data.IEntity IEntity 
+      public virtual Calrenix.Model.IEntity IEntity 
       {
          get   
          {
@@ -101,8 +101,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoUserWrapper)
                return (Calrenix.Model.Core.CoUserWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -113,7 +113,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetCreatedByLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
          SetCreatedByLookup(wrapper);
@@ -177,8 +177,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoUserWrapper)
                return (Calrenix.Model.Core.CoUserWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -189,7 +189,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetUpdatedByLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
          SetUpdatedByLookup(wrapper);
@@ -230,8 +230,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoUserWrapper)
                return (Calrenix.Model.Core.CoUserWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -242,7 +242,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetOwnerIdLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
          SetOwnerIdLookup(wrapper);
@@ -283,8 +283,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoLicenseeWrapper)
                return (Calrenix.Model.Core.CoLicenseeWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoLicenseeWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoLicenseeWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -295,7 +295,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetLicenseeIdLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoLicenseeWrapper wrapper = new Calrenix.Model.Core.CoLicenseeWrapper(entity);
          SetLicenseeIdLookup(wrapper);
@@ -363,8 +363,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoEmployeeWrapper)
                return (Calrenix.Model.Core.CoEmployeeWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoEmployeeWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoEmployeeWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -375,7 +375,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetEmployeeIdLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetEmployeeIdLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoEmployeeWrapper wrapper = new Calrenix.Model.Core.CoEmployeeWrapper(entity);
          SetEmployeeIdLookup(wrapper);
@@ -470,8 +470,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Connector.DEPT1Wrapper)
                return (Calrenix.Model.Connector.DEPT1Wrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Connector.DEPT1Wrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Connector.DEPT1Wrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -482,7 +482,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetDept1UidLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetDept1UidLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Connector.DEPT1Wrapper wrapper = new Calrenix.Model.Connector.DEPT1Wrapper(entity);
          SetDept1UidLookup(wrapper);
@@ -529,8 +529,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Connector.DEPT2Wrapper)
                return (Calrenix.Model.Connector.DEPT2Wrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Connector.DEPT2Wrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Connector.DEPT2Wrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -541,7 +541,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetDept2UidLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetDept2UidLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Connector.DEPT2Wrapper wrapper = new Calrenix.Model.Connector.DEPT2Wrapper(entity);
          SetDept2UidLookup(wrapper);
@@ -588,8 +588,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Connector.DEPT3Wrapper)
                return (Calrenix.Model.Connector.DEPT3Wrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Connector.DEPT3Wrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Connector.DEPT3Wrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -600,7 +600,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetDept3UidLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetDept3UidLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Connector.DEPT3Wrapper wrapper = new Calrenix.Model.Connector.DEPT3Wrapper(entity);
          SetDept3UidLookup(wrapper);
@@ -647,8 +647,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Project.PjProjectWrapper)
                return (Calrenix.Model.Project.PjProjectWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Project.PjProjectWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Project.PjProjectWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -659,7 +659,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetProjectUidLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetProjectUidLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Project.PjProjectWrapper wrapper = new Calrenix.Model.Project.PjProjectWrapper(entity);
          SetProjectUidLookup(wrapper);

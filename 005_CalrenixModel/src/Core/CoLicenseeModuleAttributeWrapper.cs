@@ -4,20 +4,20 @@ namespace Calrenix.Model.Core  {
    /// integer AttributeValue, plus audit fields and user and licensee links. All state lives in the
    /// wrapped entity.
    /// </summary>
-   public class CoLicenseeModuleAttributeWrapper: Calrenix.Util.Data.IEntityWrapper
+   public class CoLicenseeModuleAttributeWrapper: Calrenix.Model.IEntityWrapper
    {
-      private Calrenix.Util.Data.IEntity _entity;
+      private Calrenix.Model.IEntity _entity;
       
       /// <summary>
       /// The entity is kept by reference, so writes here are visible to every other holder of it
       /// and through IEntity.
       /// </summary>
-      public CoLicenseeModuleAttributeWrapper(Calrenix.Util.Data.IEntity entity) 
+      public CoLicenseeModuleAttributeWrapper(Calrenix.Model.IEntity entity) 
       {
          _entity = entity;
       }
       
-      public virtual Calrenix.Util.Data.IEntity IEntity 
+      public virtual Calrenix.Model.IEntity IEntity 
       {
          get   
          {
@@ -98,8 +98,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoUserWrapper)
                return (Calrenix.Model.Core.CoUserWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -110,7 +110,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetCreatedByLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
          SetCreatedByLookup(wrapper);
@@ -174,8 +174,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoUserWrapper)
                return (Calrenix.Model.Core.CoUserWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -186,7 +186,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetUpdatedByLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
          SetUpdatedByLookup(wrapper);
@@ -227,8 +227,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoUserWrapper)
                return (Calrenix.Model.Core.CoUserWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -239,7 +239,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetOwnerIdLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
          SetOwnerIdLookup(wrapper);
@@ -301,8 +301,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoLicenseeWrapper)
                return (Calrenix.Model.Core.CoLicenseeWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoLicenseeWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoLicenseeWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -313,7 +313,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetLicenseeIdLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoLicenseeWrapper wrapper = new Calrenix.Model.Core.CoLicenseeWrapper(entity);
          SetLicenseeIdLookup(wrapper);

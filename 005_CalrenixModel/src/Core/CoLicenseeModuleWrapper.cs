@@ -3,20 +3,20 @@ namespace Calrenix.Model.Core  {
    /// Typed view over one licensee-module record. Every property reads and writes the wrapped
    /// entity's indexer by field name. The entity reference is the only state held here.
    /// </summary>
-   public class CoLicenseeModuleWrapper: Calrenix.Util.Data.IEntityWrapper
+   public class CoLicenseeModuleWrapper: Calrenix.Model.IEntityWrapper
    {
-      private Calrenix.Util.Data.IEntity _entity;
+      private Calrenix.Model.IEntity _entity;
       
       /// <summary>
       /// The entity is kept by reference, not copied. Writes made through this wrapper show up for
       /// every other holder of the same entity, including through IEntity.
       /// </summary>
-      public CoLicenseeModuleWrapper(Calrenix.Util.Data.IEntity entity) 
+      public CoLicenseeModuleWrapper(Calrenix.Model.IEntity entity) 
       {
          _entity = entity;
       }
       
-      public virtual Calrenix.Util.Data.IEntity IEntity 
+      public virtual Calrenix.Model.IEntity IEntity 
       {
          get   
          {
@@ -101,8 +101,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoUserWrapper)
                return (Calrenix.Model.Core.CoUserWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -113,7 +113,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetCreatedByLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
          SetCreatedByLookup(wrapper);
@@ -177,8 +177,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoUserWrapper)
                return (Calrenix.Model.Core.CoUserWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -189,7 +189,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetUpdatedByLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
          SetUpdatedByLookup(wrapper);
@@ -230,8 +230,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoUserWrapper)
                return (Calrenix.Model.Core.CoUserWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoUserWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -242,7 +242,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetOwnerIdLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoUserWrapper wrapper = new Calrenix.Model.Core.CoUserWrapper(entity);
          SetOwnerIdLookup(wrapper);
@@ -305,8 +305,8 @@ namespace Calrenix.Model.Core  {
             if (lookUpValue is Calrenix.Model.Core.CoLicenseeWrapper)
                return (Calrenix.Model.Core.CoLicenseeWrapper) lookUpValue;            
             
-            if (lookUpValue is Calrenix.Util.Data.IEntity)
-               return new Calrenix.Model.Core.CoLicenseeWrapper(lookUpValue as Calrenix.Util.Data.IEntity);
+            if (lookUpValue is Calrenix.Model.IEntity)
+               return new Calrenix.Model.Core.CoLicenseeWrapper(lookUpValue as Calrenix.Model.IEntity);
             
             return null;
          }
@@ -317,7 +317,7 @@ namespace Calrenix.Model.Core  {
       }
       
       
-      public virtual void SetLicenseeIdLookup(Calrenix.Util.Data.IEntity entity)
+      public virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity)
       {
          Calrenix.Model.Core.CoLicenseeWrapper wrapper = new Calrenix.Model.Core.CoLicenseeWrapper(entity);
          SetLicenseeIdLookup(wrapper);

@@ -5,13 +5,13 @@ namespace Calrenix.Model.Core
 	/// <summary>
 	/// Calrenix entity wrapper class for entity CoLicenseeStatus.
 	/// </summary>
-	public class CoLicenseeStatusWrapper : Galviro.Sphinx.IEntityWrapper
+	public class CoLicenseeStatusWrapper : Calrenix.Model.IEntityWrapper
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="CoLicenseeStatusWrapper"/> class.
 		/// </summary>
 		/// <param name="entity">The entity.</param>
-		public CoLicenseeStatusWrapper(Galviro.Sphinx.IEntity entity)
+		public CoLicenseeStatusWrapper(Calrenix.Model.IEntity entity)
 		{
 			// Holds the given entity reference, not a copy, so setters write straight through. A
 			// null entity fails only when a member is first used.
@@ -21,7 +21,7 @@ namespace Calrenix.Model.Core
 		/// <summary>
 		/// Returns the same entity passed to the constructor.
 		/// </summary>
-		public virtual Galviro.Sphinx.IEntity IEntity
+		public virtual Calrenix.Model.IEntity IEntity
 		{
 			get
 			{
@@ -216,8 +216,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["CreatedByLookUpValue"];
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -234,7 +234,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoLicenseeStatus given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetCreatedByLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetCreatedByLookup(tmpValue);
@@ -316,8 +316,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["UpdatedByLookUpValue"];
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -332,7 +332,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoLicenseeStatus given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetUpdatedByLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetUpdatedByLookup(tmpValue);
@@ -386,8 +386,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["OwnerIdLookUpValue"];
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -402,7 +402,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoLicenseeStatus given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetOwnerIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetOwnerIdLookup(tmpValue);
@@ -456,8 +456,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["LicenseeIdLookUpValue"];
 				if (tmpValue is CoLicenseeWrapper)
 					return (CoLicenseeWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoLicenseeWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoLicenseeWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -472,7 +472,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoLicenseeWrapper for this CoLicenseeStatus given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoLicensee to set the lookup to.</param>
-		public  virtual void SetLicenseeIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoLicenseeWrapper tmpValue = new CoLicenseeWrapper(entity);
 			SetLicenseeIdLookup(tmpValue);
@@ -623,14 +623,14 @@ namespace Calrenix.Model.Core
 		/// Gets the CoLicenseeCollection for CoLicensee for this CoLicenseeStatus.
 		/// </summary>
 		/// <returns>The CoLicenseeCollection.</returns>		
-		public virtual Galviro.Sphinx.IEntityCollection CoLicensee
+		public virtual Calrenix.Model.IEntityCollection CoLicensee
 		{
 			get
 			{
 				// A plain cast of whatever the entity returns for this key. Null comes back as
 				// null, and a non-collection value throws InvalidCastException. There is no
 				// setter.
-				return (Galviro.Sphinx.IEntityCollection)
+				return (Calrenix.Model.IEntityCollection)
 					this._entity["CoLicensee.LicenseeId"];
 				
 			}
@@ -639,7 +639,7 @@ namespace Calrenix.Model.Core
 		/// <summary>
 		/// Access to the underlying entity.
 		/// </summary>
-		private Galviro.Sphinx.IEntity _entity;
+		private Calrenix.Model.IEntity _entity;
 	
 	}
 }

@@ -3,7 +3,6 @@
 
 using System;
 
-using Calrenix.Core.Data;
 
 namespace Calrenix.Model.Core
 {

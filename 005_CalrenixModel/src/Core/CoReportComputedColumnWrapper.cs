@@ -5,13 +5,13 @@ namespace Calrenix.Model.Core
 	/// <summary>
 	/// Calrenix entity wrapper class for entity CoReportComputedColumn.
 	/// </summary>
-	public class CoReportComputedColumnWrapper : Galviro.Sphinx.IEntityWrapper
+	public class CoReportComputedColumnWrapper : Calrenix.Model.IEntityWrapper
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="CoReportComputedColumnWrapper"/> class.
 		/// </summary>
 		/// <param name="entity">The entity.</param>
-		public CoReportComputedColumnWrapper(Galviro.Sphinx.IEntity entity)
+		public CoReportComputedColumnWrapper(Calrenix.Model.IEntity entity)
 		{
 			// The wrapper keeps the entity reference, so setters change the shared record. A null
 			// entity is accepted and fails on first member access.
@@ -21,7 +21,7 @@ namespace Calrenix.Model.Core
 		/// <summary>
 		/// Returns the instance passed to the constructor.
 		/// </summary>
-		public virtual Galviro.Sphinx.IEntity IEntity
+		public virtual Calrenix.Model.IEntity IEntity
 		{
 			get
 			{
@@ -127,8 +127,8 @@ namespace Calrenix.Model.Core
 				// anew on each read. Any other value, null included, gives null.
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -145,7 +145,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoReportComputedColumn given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetCreatedByLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetCreatedByLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			// Goes through the wrapper overload so the id copy lives in one place and its
@@ -228,8 +228,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["UpdatedByLookUpValue"];
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -244,7 +244,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoReportComputedColumn given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetUpdatedByLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetUpdatedByLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetUpdatedByLookup(tmpValue);
@@ -298,8 +298,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["OwnerIdLookUpValue"];
 				if (tmpValue is CoUserWrapper)
 					return (CoUserWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoUserWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoUserWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -314,7 +314,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoUserWrapper for this CoReportComputedColumn given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoUser to set the lookup to.</param>
-		public  virtual void SetOwnerIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetOwnerIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoUserWrapper tmpValue = new CoUserWrapper(entity);
 			SetOwnerIdLookup(tmpValue);
@@ -370,8 +370,8 @@ namespace Calrenix.Model.Core
 				// read, and anything else gives null.
 				if (tmpValue is CoReportWrapper)
 					return (CoReportWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoReportWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoReportWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -386,7 +386,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoReportWrapper for this CoReportComputedColumn given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoReport to set the lookup to.</param>
-		public  virtual void SetReportIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetReportIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoReportWrapper tmpValue = new CoReportWrapper(entity);
 			SetReportIdLookup(tmpValue);
@@ -584,8 +584,8 @@ namespace Calrenix.Model.Core
 				Object tmpValue = _entity["LicenseeIdLookUpValue"];
 				if (tmpValue is CoLicenseeWrapper)
 					return (CoLicenseeWrapper)tmpValue;
-				else if(tmpValue is Galviro.Sphinx.IEntity)
-					return new CoLicenseeWrapper((Galviro.Sphinx.IEntity) tmpValue);
+				else if(tmpValue is Calrenix.Model.IEntity)
+					return new CoLicenseeWrapper((Calrenix.Model.IEntity) tmpValue);
 				else
 					return null;
 				
@@ -600,7 +600,7 @@ namespace Calrenix.Model.Core
 		/// Sets the CoLicenseeWrapper for this CoReportComputedColumn given its underlying entity.
 		/// </summary>
 		/// <param name="entity">The CoLicensee to set the lookup to.</param>
-		public  virtual void SetLicenseeIdLookup(Galviro.Sphinx.IEntity entity)
+		public  virtual void SetLicenseeIdLookup(Calrenix.Model.IEntity entity)
 		{	
 			CoLicenseeWrapper tmpValue = new CoLicenseeWrapper(entity);
 			SetLicenseeIdLookup(tmpValue);
@@ -630,7 +630,7 @@ namespace Calrenix.Model.Core
 		/// <summary>
 		/// Access to the underlying entity.
 		/// </summary>
-		private Galviro.Sphinx.IEntity _entity;
+		private Calrenix.Model.IEntity _entity;
 	
 	}
 }

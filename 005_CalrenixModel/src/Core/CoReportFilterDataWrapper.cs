@@ -1,5 +1,4 @@
 using System;
-using Calrenix.Lib.Core;
 
 namespace Calrenix.Model.Core
 {

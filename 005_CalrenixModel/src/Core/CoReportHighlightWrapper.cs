@@ -1,5 +1,4 @@
 using System;
-using Calrenix.Model.Exceptions;
 using log4net;
 
 

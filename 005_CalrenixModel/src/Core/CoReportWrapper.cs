@@ -1,7 +1,5 @@
 using System;
 
-using Calrenix.Model.Comparer;
-using Calrenix.Model.Abstract;
 
 namespace Calrenix.Model.Core
 {

@@ -1,4 +1,3 @@
-using Calrenix.Contract;
 using System;
 
 namespace Calrenix.Model.Core

@@ -1,7 +1,6 @@
 using System;
 
 using Calrenix.Model;
-using Calrenix.Model.Resource;
 
 namespace Calrenix.Model.EffSystem
 {

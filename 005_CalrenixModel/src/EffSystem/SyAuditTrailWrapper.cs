@@ -1,8 +1,6 @@
 using System;
 
 using Calrenix.Model;
-using Calrenix.Model.Constant;
-using Calrenix.Model.Resource;
 
 namespace Calrenix.Model.EffSystem
 {

@@ -2,7 +2,6 @@ using System;
 
 using Calrenix.Model;
 using Calrenix.Model.Enum;
-using Calrenix.Model.Resource;
 
 namespace Calrenix.Model.EffSystem
 {

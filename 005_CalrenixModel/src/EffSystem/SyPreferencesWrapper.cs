@@ -1,7 +1,5 @@
 using Calrenix.Model.Core;
 using Calrenix.Model.Enum;
-using Calrenix.Rdd;
-using Calrenix.Rdd.Entity;
 
 namespace Calrenix.Model.EffSystem
 {

@@ -1,8 +1,6 @@
 using System;
 using Calrenix.Model.Core;
 using Calrenix.Model.Enum;
-using Calrenix.Rdd;
-using Calrenix.Rdd.Entity;
 
 namespace Calrenix.Model.EffSystem
 {

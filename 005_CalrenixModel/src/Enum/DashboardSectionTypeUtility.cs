@@ -2,9 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.Xml.XPath;
 using log4net;
-using Calrenix.Framework.Data;
 using Calrenix.Model;
-using Calrenix.Lifetime;
 using System.Xml.Serialization;
 
 namespace Calrenix.Model.Enum

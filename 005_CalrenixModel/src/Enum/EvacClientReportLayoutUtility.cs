@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Specialized;
-using System.Log;
-using System.DataType;
-using System.DataType.General;
 
 namespace Calrenix.Model.Enum
 {

@@ -3,14 +3,8 @@ using log4net;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Specialized;
-using Efficient.CustomException;
 
-using Efficient.EntityLayer;
-using Efficient.Persistence;
-using Efficient.Transaction;
-using Efficient.DataTransferObject;
 
-using Calrenix.Utility;
 
 
 namespace Calrenix.Model.Enum

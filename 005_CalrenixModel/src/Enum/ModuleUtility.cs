@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Specialized;
-using System.Log;
 using System.Reflection;
-using System.DataType;
-using System.DataType.General;
 
 namespace Calrenix.Model.Enum
 {

@@ -1,6 +1,5 @@
 using System;
 using log4net;
-using Calrenix.Common;
 using Calrenix.Model.Core;
 using Calrenix.Model.Import;
 

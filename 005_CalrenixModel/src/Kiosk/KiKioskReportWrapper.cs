@@ -1,7 +1,6 @@
 using System;
 using Calrenix.Model;
 using Calrenix.Model.Core;
-using Calrenix.Collections;
 
 namespace Calrenix.Model.Kiosk
 {

@@ -2,7 +2,6 @@ using System;
 using Calrenix.Model;
 using Calrenix.Model.Core;
 using Calrenix.Model.Calendar;
-using Calrenix.Collections;
 
 namespace Calrenix.Model.Kiosk
 {

@@ -371,7 +371,7 @@ namespace Calrenix.Model.MetaData
             // or one-to-many starting from this record type.
             foreach(EntityRelationInfo eri in this.EntityRelations)
             {
-                if (eri.RelationType == RelationType.OneToOne && (eri.TargetEntityId == "33bfdc84-ef83-430d-977e-be64525ba6bf" || eri.BaseEntityId == "33bfdc84-ef83-430d-977e-be64525ba6bf"))
+                if (eri.RelationType == RelationType.OnetoOne && (eri.TargetEntityId == "33bfdc84-ef83-430d-977e-be64525ba6bf" || eri.BaseEntityId == "33bfdc84-ef83-430d-977e-be64525ba6bf"))
                 {
                     return eri;
                 }

@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Xsl;
-using Calrenix.Model.Construction;
 using Calrenix.Model.Core;
 
 /* Class PjProject

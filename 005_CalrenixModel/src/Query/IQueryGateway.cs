@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Data;
-using Calrenix.Model.Query.Gateway;
 
 namespace Calrenix.Model.Query {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using Calrenix.Model;
 using Calrenix.Model.Core;
 using Calrenix.Model.Enum;
-using Calrenix.Collections;
 
 namespace Calrenix.Model.Time
 {

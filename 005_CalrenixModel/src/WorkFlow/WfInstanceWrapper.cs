@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 
 using Calrenix.Model.Core;
 
-using Calrenix.Core.Data;
-using Calrenix.DbObjectModel;
 
 #endregion
 

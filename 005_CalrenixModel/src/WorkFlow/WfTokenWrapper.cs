@@ -1,13 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using Calrenix.Core;
-using Calrenix.Core.Entity;
-using Calrenix.Core.Exception;
-using Calrenix.Core.Collection;
 
 using Calrenix.Model.WorkFlow;
 using Calrenix.Model.Core;
-using Calrenix.Model.WebMail;
 using Calrenix.Model.Enum;
 
 namespace Calrenix.Model.WorkFlow

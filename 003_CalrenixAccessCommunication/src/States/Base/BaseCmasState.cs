@@ -1,6 +1,5 @@
 using log4net;
 using System;
-using Calrenix.Access.Communication.Exceptions;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Model.Enum;
 using Calrenix.Network;

@@ -4,7 +4,6 @@ using Calrenix.Access.Communication.States.Base;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Model;
 using Calrenix.Model.Enum;
-using Calrenix.Utility.Log;
 
 namespace Calrenix.Access.Communication.States.PersonState_SubStates
 {
@@ -17,7 +16,7 @@ namespace Calrenix.Access.Communication.States.PersonState_SubStates
 
         AppliedScheduleCommandData_BadgeData _badgeData;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_BadgeAndSchedule; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.BadgeAndSchedule; } }
 
         public BadgeAndScheduleState(IStateMachine stateMachine, string ipAddress, AppliedScheduleCommandData_BadgeData badgeData, 
             SuccessfullReturnDelegate successfullReturnDelegate, FailureReturnDelegate failureReturnDelegate)

@@ -1,7 +1,6 @@
 using Calrenix.Access.Communication.Cmas.Messages;
 using Calrenix.Access.Communication.States.Base;
 using Calrenix.Access.Communication.StateMachine;
-using Calrenix.Utility.Log;
 
 namespace Calrenix.Access.Communication.States.PersonState_SubStates
 {
@@ -18,7 +17,7 @@ namespace Calrenix.Access.Communication.States.PersonState_SubStates
         private static bool isFatalEnabled = log.IsFatalEnabled;
         private static bool isWarnEnabled = log.IsWarnEnabled;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_PersonEnd; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.PersonEnd; } }
 
         public BadgeEndState(IStateMachine stateMachine, string ipAddress, SuccessfullReturnDelegate returnDelegate, FailureReturnDelegate failureReturnDelegate) : base(stateMachine, ipAddress, returnDelegate, failureReturnDelegate) {
         }

@@ -23,7 +23,7 @@ namespace Calrenix.Access.Communication.States.PersonState_SubStates
 
         AppliedScheduleCommandData_BadgeData _badgeData;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_Person; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.Person; } }
 
         public BadgeState(IStateMachine stateMachine, string ipAddress, AppliedScheduleCommandData_BadgeData badgeData, 
             SuccessfullReturnDelegate successfullReturnDelegate, FailureReturnDelegate failureReturnDelegate) 

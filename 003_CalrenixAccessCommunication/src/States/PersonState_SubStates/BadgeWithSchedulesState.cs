@@ -5,7 +5,6 @@ using Calrenix.Access.Communication.Helpers;
 using Calrenix.Access.Communication.States.Base;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Model.Enum;
-using Calrenix.Utility.Log;
 
 namespace Calrenix.Access.Communication.States.PersonState_SubStates
 {
@@ -26,7 +25,7 @@ namespace Calrenix.Access.Communication.States.PersonState_SubStates
 
         int _currentScheduleIndex;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_BadgeWithSchedule; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.Badge; } }
 
         public BadgeWithSchedulesState(IStateMachine stateMachine, string ipAddress, AppliedScheduleCommandData_BadgeData badgeData, 
             SuccessfullReturnDelegate successfullReturnDelegate, FailureReturnDelegate failureReturnDelegate)

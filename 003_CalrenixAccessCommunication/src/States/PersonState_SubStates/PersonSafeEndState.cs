@@ -2,7 +2,6 @@ using Calrenix.Access.Communication.Cmas.Messages;
 using Calrenix.Access.Communication.States.Base;
 using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Model.Enum;
-using Calrenix.Utility.Log;
 
 namespace Calrenix.Access.Communication.States.PersonState_SubStates
 {
@@ -12,7 +11,7 @@ namespace Calrenix.Access.Communication.States.PersonState_SubStates
     /// </summary>
     public class PersonSafeEndState : BaseCmasState
     {
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_PersonSafeEnd; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.PersonSafeDownloadEnd; } }
 
         public PersonSafeEndState(IStateMachine stateMachine, string ipAddress, SuccessfullReturnDelegate successfullReturnDelegate, FailureReturnDelegate failureReturnDelegate) : base(stateMachine, ipAddress, successfullReturnDelegate, failureReturnDelegate) {
         }

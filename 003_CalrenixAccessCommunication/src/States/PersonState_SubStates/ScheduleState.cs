@@ -4,7 +4,6 @@ using Calrenix.Access.Communication.StateMachine;
 using Calrenix.Access.Communication.EntitySvc;
 using Calrenix.Model;
 using Calrenix.Model.Enum;
-using Calrenix.Utility.Log;
 
 namespace Calrenix.Access.Communication.States.PersonState_SubStates
 {
@@ -24,7 +23,7 @@ namespace Calrenix.Access.Communication.States.PersonState_SubStates
         AppliedScheduleCommandData_BadgeData _badgeData;
         int _scheduleIndex;
 
-        public override Model.Enum.State State { get { return Model.Enum.State.Calrenix_Access_Communication_State_Schedule; } }
+        public override Model.Enum.State State { get { return Model.Enum.State.AppliedSchedule; } }
 
         public ScheduleState(IStateMachine stateMachine, string ipAddress, AppliedScheduleCommandData_BadgeData badgeData, int scheduleIndex, 
             SuccessfullReturnDelegate successfullReturnDelegate, FailureReturnDelegate failureReturnDelegate) 
