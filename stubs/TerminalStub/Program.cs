@@ -20,7 +20,8 @@ namespace TerminalStub
     public string InputFile;
     public string Version = "v692.200.01.12;v694.100.01.12;v700.100.01.03;;;";
     public int Reader = 1;
-    public int ResendSeconds = 10;
+    public string PunchType = "00";
+    public int ResendSeconds;
     public bool Silent;
 
     public const string Usage =
@@ -32,7 +33,9 @@ namespace TerminalStub
   --input <file>          lines read as if typed (after the bookings), e.g. badges, sleep 5, silent
   --version <text>        version reply (';'-separated: engine;ethernet;io;slave1;slave2;slave3)
   --reader <n>            reader number of a typed punch (default 1)
-  --resend <seconds>      resend an unacknowledged punch after this long, same counter (default 10, 0 = never)
+  --type <hh>             punch type of a punch, 2 hex digits (default 00)
+  --resend <seconds>      resend an unacknowledged punch by itself after this long, same counter, at most
+                          3 times (default 0 = only on the typed 'resend')
   --silent                start without answering
 typed commands: <badge> [<reader>] | silent | talk | resend | bookings | show | sleep <s> | help | quit";
 
@@ -62,6 +65,13 @@ typed commands: <badge> [<reader>] | silent | talk | resend | bookings | show | 
           case "--input": o.InputFile = next; i++; break;
           case "--version": o.Version = next; i++; break;
           case "--reader": if (!int.TryParse(next, out o.Reader)) return null; i++; break;
+          case "--type":
+            int type;
+            if (next == null || next.Length != 2 || !int.TryParse(next, System.Globalization.NumberStyles.AllowHexSpecifier, null, out type))
+              return null;
+            o.PunchType = next.ToUpperInvariant();
+            i++;
+            break;
           case "--resend": if (!int.TryParse(next, out o.ResendSeconds)) return null; i++; break;
           case "--silent": o.Silent = true; break;
           default: return null;

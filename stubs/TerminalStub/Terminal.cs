@@ -15,7 +15,7 @@ namespace TerminalStub
   {
     public int Sequence;
     public string Id;      // 4 hex characters, the id the controller echoes in AcknowledgeBooking
-    public string Data;    // what follows the "D": <yyyyMMddHHmmss><reader, 1 hex><badge>
+    public string Data;    // what follows the "D": yyyyMMddHHmmss + reader h2 + punch type h2 + badge
     public DateTime Time;
   }
 
@@ -29,7 +29,7 @@ namespace TerminalStub
 
   internal partial class Terminal
   {
-    private const int MaxResends = 3;
+    private const int MaxSends = 4;
     private static readonly Encoding Wire = Encoding.GetEncoding("ISO-8859-1");
 
     private readonly Options _options;
@@ -167,10 +167,10 @@ namespace TerminalStub
         DateTime given;
         if (parts[i].Length == 14 && DateTime.TryParseExact(parts[i], "yyyyMMddHHmmss", CultureInfo.InvariantCulture, DateTimeStyles.None, out given))
           time = given;
-        else if (!int.TryParse(parts[i], out reader) || reader < 0 || reader > 15)
-          throw new FormatException(string.Format("booking '{0}': '{1}' is neither a reader 0..15 nor yyyyMMddHHmmss", text, parts[i]));
+        else if (!int.TryParse(parts[i], out reader) || reader < 0 || reader > 255)
+          throw new FormatException(string.Format("booking '{0}': '{1}' is neither a reader 0..255 nor yyyyMMddHHmmss", text, parts[i]));
       }
-      return new Booking { Time = time, Data = time.ToString("yyyyMMddHHmmss") + reader.ToString("X1") + badge };
+      return new Booking { Time = time, Data = time.ToString("yyyyMMddHHmmss") + reader.ToString("X2") + _options.PunchType + badge };
     }
 
     private void Store(Booking booking)
@@ -218,9 +218,20 @@ namespace TerminalStub
       if (booking == null)
         return;
       Store(booking);
+      Print("punch stored: id {0}, data {1}", booking.Id, booking.Data);
+      // Not sent while silent or before a controller is known: it stays stored and is fetched (BR).
+      if (_silent)
+      {
+        Print("   (silent: not sent, it will be fetched)");
+        return;
+      }
+      if (_controller == null)
+      {
+        Print("   (no controller known yet: not sent, it will be fetched; --controller gives one)");
+        return;
+      }
       _ownCounter = _ownCounter == 255 ? 0 : _ownCounter + 1;
       SentPunch punch = new SentPunch { Booking = booking, Message = BookingMessage(booking) + _ownCounter.ToString("X2") };
-      Print("punch stored: id {0}, data {1}", booking.Id, booking.Data);
       _unacknowledged.Add(punch);
       SendPunch(punch);
     }
@@ -230,9 +241,7 @@ namespace TerminalStub
       punch.LastSent = DateTime.Now;
       punch.Tries++;
       if (_silent)
-        Print("   (silent: {0} kept, not sent)", punch.Message);
-      else if (_controller == null)
-        Print("   (no controller known yet: {0} kept, it will be fetched; --controller gives one)", punch.Message);
+        Print("   (silent: {0} not resent)", punch.Message);
       else
         Send(punch.Message, _controller);
     }
@@ -247,7 +256,7 @@ namespace TerminalStub
         {
           if (DateTime.Now.Subtract(punch.LastSent).TotalSeconds < _options.ResendSeconds)
             continue;
-          if (punch.Tries > MaxResends)
+          if (punch.Tries >= MaxSends)
           {
             // Left for the controller to fetch.
             _unacknowledged.Remove(punch);
@@ -337,11 +346,11 @@ namespace TerminalStub
     #endregion
 
     /// <summary>
-    /// The terminal's clock: local time until the controller sets it, then UTC plus the delta it sent.
+    /// The terminal's clock: local time until the controller sets it (TS), then running on from what it sent.
     /// </summary>
     private DateTime Now()
     {
-      return _utcDelta.HasValue ? DateTime.UtcNow.Add(_utcDelta.Value) : DateTime.Now;
+      return _clockOffset.HasValue ? DateTime.UtcNow.Add(_clockOffset.Value) : DateTime.Now;
     }
   }
 }

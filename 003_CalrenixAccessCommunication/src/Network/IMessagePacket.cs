@@ -25,12 +25,12 @@ namespace Calrenix.Network
         /// <summary>
         /// Set by the server once the packet has gone out.
         /// </summary>
-        bool MessageSent { get; set; }
+        bool MessageSent { get; }
 
         /// <summary>
         /// StopWatch split time of the last send.
         /// </summary>
-        TimeSpan SendTime { get; set; }
+        TimeSpan SendTime { get; }
 
         event AcknowledgeDelegate Acknowledge;
     }

@@ -606,8 +606,8 @@ namespace Calrenix.Access.Communication.StateMachine
                     log.DebugFormat("Statemachine: {0} | CheckTimeouts: {1} - {2}", _ipAddress, _currentMessage, _currentMessage.MessageSent.ToString());
                 }
 
-                // Reply timeout: 3,000 ms after the last send. ReSend does not refresh SendTime
-                // here, so later retries fire on the next passes once that 3 seconds is over.
+                // Reply timeout: 3,000 ms after the last send. The UDP server sets SendTime on
+                // every send, so each resend waits another 3 seconds.
                 if (StopWatch.GetElapsedMillisecondsSince(_currentMessage.SendTime) > 3000)
                 {
                     handled = true;
