@@ -37,7 +37,11 @@ namespace TerminalStub
   --resend <seconds>      resend an unacknowledged punch by itself after this long, same counter, at most
                           3 times (default 0 = only on the typed 'resend')
   --silent                start without answering
-typed commands: <badge> [<reader>] | silent | talk | resend | bookings | show | sleep <s> | help | quit";
+typed commands: <badge> [<reader>]  a punch, stored and sent at once
+                silent | talk      stop answering | answer again
+                resend             the unacknowledged punches again, else the last one, same counter
+                bookings | show    the stored bookings | and all the terminal was sent
+                sleep <s> | help | quit";
 
     public static Options Parse(string[] args)
     {

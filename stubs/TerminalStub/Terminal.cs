@@ -46,6 +46,7 @@ namespace TerminalStub
     private readonly List<Booking> _bookings = new List<Booking>();
     private readonly List<Booking> _acknowledged = new List<Booking>();  // kept for retro-active polling
     private readonly List<SentPunch> _unacknowledged = new List<SentPunch>();
+    private SentPunch _lastPunch;
 
     public Terminal(Options options)
     {
@@ -233,6 +234,7 @@ namespace TerminalStub
       _ownCounter = _ownCounter == 255 ? 0 : _ownCounter + 1;
       SentPunch punch = new SentPunch { Booking = booking, Message = BookingMessage(booking) + _ownCounter.ToString("X2") };
       _unacknowledged.Add(punch);
+      _lastPunch = punch;
       SendPunch(punch);
     }
 
@@ -309,10 +311,14 @@ namespace TerminalStub
               Print("answering again");
               break;
             case "resend":
-              if (_unacknowledged.Count == 0)
-                Print("no unacknowledged punch to resend");
-              foreach (SentPunch punch in _unacknowledged)
-                SendPunch(punch);
+              // The unacknowledged punches, else the last one sent (as after a lost acknowledgement).
+              if (_unacknowledged.Count > 0)
+                foreach (SentPunch punch in _unacknowledged)
+                  SendPunch(punch);
+              else if (_lastPunch != null)
+                SendPunch(_lastPunch);
+              else
+                Print("no punch sent yet");
               break;
             case "bookings":
               PrintBookings();

@@ -292,8 +292,8 @@ namespace WebServiceStub
     }
 
     /// <summary>
-    /// The person's new zone, for the terminals of the station: the punch is read in the layout the
-    /// terminal stand-in sends (yyyyMMddHHmmss, reader as one hex digit, badge, 4 hex digits of id);
+    /// The person's new zone, for the terminals of the station: the punch is read in the booking layout
+    /// (yyyyMMddHHmmss, reader in 2 hex digits, punch type in 2, badge, booking id in 4 hex digits);
     /// the badge and the reader's target zone come from the Initialization command of that terminal.
     /// Null when the punch, the badge or the reader is not known.
     /// </summary>
@@ -301,9 +301,9 @@ namespace WebServiceStub
     {
       string clocking = request.Clocking ?? "";
       int reader;
-      if (clocking.Length < 20 || !int.TryParse(clocking.Substring(14, 1), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out reader))
+      if (clocking.Length < 23 || !int.TryParse(clocking.Substring(14, 2), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out reader))
         return null;
-      string badge = clocking.Substring(15, clocking.Length - 19);
+      string badge = clocking.Substring(18, clocking.Length - 22);
 
       foreach (CommandEntry command in _data.ImmediateCommands.Where(c => c.PollingStation == request.PollingStationName))
       {
