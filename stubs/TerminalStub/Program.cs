@@ -68,7 +68,7 @@ typed commands: <badge> [<reader>]  a punch, stored and sent at once
           case "--booking": o.Bookings.Add(next); i++; break;
           case "--input": o.InputFile = next; i++; break;
           case "--version": o.Version = next; i++; break;
-          case "--reader": if (!int.TryParse(next, out o.Reader)) return null; i++; break;
+          case "--reader": if (!int.TryParse(next, out o.Reader) || o.Reader < 0 || o.Reader > 255) return null; i++; break;
           case "--type":
             int type;
             if (next == null || next.Length != 2 || !int.TryParse(next, System.Globalization.NumberStyles.AllowHexSpecifier, null, out type))

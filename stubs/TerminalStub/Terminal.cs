@@ -149,12 +149,12 @@ namespace TerminalStub
     /// </summary>
     public void AddInitialBooking(string line)
     {
-      Booking booking = ParseBooking(line, false);
+      Booking booking = ParseBooking(line);
       if (booking != null)
         Store(booking);
     }
 
-    private Booking ParseBooking(string line, bool typed)
+    private Booking ParseBooking(string line)
     {
       string text = line == null ? "" : line.Trim();
       if (text.Length == 0 || text.StartsWith("#"))
@@ -215,7 +215,7 @@ namespace TerminalStub
     /// </summary>
     private void Punch(string line)
     {
-      Booking booking = ParseBooking(line, true);
+      Booking booking = ParseBooking(line);
       if (booking == null)
         return;
       Store(booking);
