@@ -9,13 +9,11 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build Calrenix.slnx -v q -nologo > /dev/null
 mkdir -p run
-pids=()
-trap 'kill "${pids[@]}" 2>/dev/null || true' EXIT
+trap 'pkill -P $$ || true' EXIT
 start() { # start <name> <exe> <args...>: input from run/<name>.in, printout to run/<name>.log
   local name=$1; shift
   : > "run/$name.in"
-  (tail -f "run/$name.in" | mono "$@" > "run/$name.log" 2>&1) &
-  pids+=($!)
+  mono "$@" < <(tail -f "run/$name.in") > "run/$name.log" 2>&1 &
 }
 start webservice stubs/WebServiceStub/bin/Debug/net48/WebServiceStub.exe 8085 stubs/webservice-data.xml
 start terminal-127.0.0.2 stubs/TerminalStub/bin/Debug/net48/TerminalStub.exe 127.0.0.2 3001 --bookings stubs/TerminalStub/bookings.txt

@@ -54,29 +54,27 @@ namespace Calrenix.Access.Communication.Tests
                 a.Controller.Initialize();
 
                 // Login first; the List calls then carry its session cookie.
-                Assert.Equal(new[] { "Login", "List", "List", "ConditionalList" }, a.Http.Calls.Select(c => c.Split(' ')[0]));
-                Assert.Contains(">agent<", a.Http.Calls.First());
-                Assert.Contains(">secret<", a.Http.Calls.First());
-                Assert.All(a.Http.Calls.Skip(1), c => Assert.Contains(" session ", c));
-                Assert.Equal(6, GlobalAccessInstanceHolder.Config.ShortIdLength);
-                Assert.Equal(4, GlobalAccessInstanceHolder.Config.PincodeLength);
+                Assert.Equal(new[] { "Login", "List", "List", "ConditionalList" }, a.HttpCalls.Select(c => c.Split(' ')[0]));
+                Assert.Matches(">agent<.*>secret<", a.HttpCalls.First());
+                Assert.All(a.HttpCalls.Skip(1), c => Assert.Contains(" session ", c));
+                Assert.Equal("6 4", GlobalAccessInstanceHolder.Config.ShortIdLength + " " + GlobalAccessInstanceHolder.Config.PincodeLength);
                 // The units asked for are the enabled ones of this polling station.
-                string units = a.Http.Calls.Last();
+                string units = a.HttpCalls.Last();
                 Assert.Contains("<entityName>HwIntelligentUnit<", units);
                 Assert.Contains(">Station 1<", units);
                 Assert.Contains("ead0ea7e-e8be-4294-8260-6804f049b285", units);
-                SaveVariableRequest variable = a.Service.Of<SaveVariableRequest>().Single();
+                SaveVariableRequest variable = a.Of<SaveVariableRequest>().Single();
                 Assert.Equal("Process_Status=Done", variable.Key + "=" + variable.Value);
 
                 // Each unit got a running machine: start-up from the UDP server on Port, firmware saved.
-                Assert.True(a.WaitUntil(() => a.Service.Of<SaveFirmwareVersionRequest>().Count == 2));
+                Assert.True(a.WaitUntil(() => a.Of<SaveFirmwareVersionRequest>().Count == 2));
                 foreach (Terminal t in a.Terminals)
                 {
                     Assert.Equal(new[] { "@OF", "@BR", "@ON", "@ON", "@TR0503", "@v" }, t.Commands().Take(6));
                     Assert.Equal(a.Port, t.Server.Port);
-                    Assert.Equal("v692.200.1.11", a.Service.Of<SaveFirmwareVersionRequest>().Single(r => r.IpAddress == t.Ip).EngineVersion);
+                    Assert.Equal("v692.200.1.11", a.Of<SaveFirmwareVersionRequest>().Single(r => r.IpAddress == t.Ip).EngineVersion);
                 }
-                Assert.Equal(2, a.Service.Of<HandleEndOfBookingsRequest>().Count);
+                Assert.Equal(2, a.Of<HandleEndOfBookingsRequest>().Count);
                 Assert.Equal(new[] { "127.0.0.5", "127.0.0.6" }, GlobalAccessInstanceHolder.StateMachineController.GetRegisteredStateMachines().Cast<string>().OrderBy(ip => ip));
 
                 // Stop: within the timeout, the machines' loop ends and the socket is closed.
@@ -112,11 +110,9 @@ namespace Calrenix.Access.Communication.Tests
             using (var a = new Agent(true, "127.0.0.8"))
             {
                 Terminal t = a.Terminals[0];
-                var zone = new EmployeeZoneCommandData
-                {
-                    Units = new[] { new EmployeeZoneCommandData_IntelligentUnitData { Id = t.Id, IpAddress = t.Ip, PersonZones = new[] { new EmployeeZoneCommandData_EmployeeZone { Badge = "12345", ZoneNumber = "7" } } } }
-                };
-                a.Service.Answer = r => !(r is SavePunchRequest) ? null
+                var zone = new EmployeeZoneCommandData { Units = new[] { new EmployeeZoneCommandData_IntelligentUnitData
+                    { Id = t.Id, IpAddress = t.Ip, PersonZones = new[] { new EmployeeZoneCommandData_EmployeeZone { Badge = "12345", ZoneNumber = "7" } } } } };
+                a.Answer = r => !(r is SavePunchRequest) ? null
                     : ((SavePunchRequest)r).Clocking.Contains("99999") ? new SavePunchResponse { ErrorMessages = new[] { "refused" } }
                     : new SavePunchResponse { Data = zone };
                 a.Controller.Initialize();
@@ -125,22 +121,22 @@ namespace Calrenix.Access.Communication.Tests
                 string punch = "D20240131120000" + "0100" + "12345" + "0A1B" + "41";
                 t.Send(punch);
                 Assert.Equal("@BA0A1B41", t.Await("@BA"));
-                Assert.Equal("202401311200000100123450A1B", a.Service.Of<SavePunchRequest>().Single().Clocking);
+                Assert.Equal("202401311200000100123450A1B", a.Of<SavePunchRequest>().Single().Clocking);
                 // The answer's employee zone goes to the terminal.
                 Assert.Equal("@PUZ00070012345", t.Await("@PUZ").Substring(0, 15));
 
                 // The same punch again is out of counter order: asked about, found handled, only acknowledged.
                 t.Send(punch);
                 Assert.Equal("@BA0A1B41", t.Await("@BA"));
-                Assert.Equal(punch, a.Service.Of<IsPunchAlreadyHandledRequest>().Single().Clocking);
-                Assert.Single(a.Service.Of<SavePunchRequest>());
+                Assert.Equal(punch, a.Of<IsPunchAlreadyHandledRequest>().Single().Clocking);
+                Assert.Single(a.Of<SavePunchRequest>());
 
                 // A save that fails is not acknowledged; the unit is set offline and the event logged.
                 t.Send("D20240131120500" + "0100" + "99999" + "0A1C" + "42");
                 Assert.StartsWith("@OF", t.Await("@OF"));
-                Assert.True(a.WaitUntil(() => a.Service.Of<WriteEventLogRequest>().Any(r => r.Activity == "Error while handling a clocking, unit set in offline mode")));
+                Assert.True(a.WaitUntil(() => a.Of<WriteEventLogRequest>().Any(r => r.Activity == "Error while handling a clocking, unit set in offline mode")));
                 Assert.DoesNotContain("@BA0A1C", t.Commands());
-                Assert.Equal(2, a.Service.Of<SavePunchRequest>().Count);
+                Assert.Equal(2, a.Of<SavePunchRequest>().Count);
             }
         }
 
@@ -157,7 +153,7 @@ namespace Calrenix.Access.Communication.Tests
                     new RetroActivePollingCommandData { Units = new[] { new RetroActivePollingCommandData_IntelligentUnitData { Id = t.Id, IpAddress = t.Ip, DateTime = new DateTime(2024, 1, 31, 13, 5, 0) } } }
                 });
                 var processed = new UpdateScheduleLastProcessedForDate { UpdateScheduleId = "US-1", LastProcessedForDate = DateTime.Today };
-                a.Service.Answer = r =>
+                a.Answer = r =>
                 {
                     BaseCommandData next;
                     if (r is GetUpdateScheduleCommandsRequest && ((GetUpdateScheduleCommandsRequest)r).LastProcessedDates.Length == 0)
@@ -169,10 +165,10 @@ namespace Calrenix.Access.Communication.Tests
                 a.Controller.Initialize();
 
                 a.RunActionCycle();
-                Assert.Equal(3, a.Service.Of<GetImmediateCommandsRequest>().Count);
+                Assert.Equal(3, a.Of<GetImmediateCommandsRequest>().Count);
                 a.RunActionCycle();
-                Assert.Equal(4, a.Service.Of<GetImmediateCommandsRequest>().Count);
-                List<GetUpdateScheduleCommandsRequest> schedules = a.Service.Of<GetUpdateScheduleCommandsRequest>();
+                Assert.Equal(4, a.Of<GetImmediateCommandsRequest>().Count);
+                List<GetUpdateScheduleCommandsRequest> schedules = a.Of<GetUpdateScheduleCommandsRequest>();
                 Assert.Equal(2, schedules.Count);
                 Assert.Equal("Station 1", schedules[0].PollingstationName);
                 Assert.Empty(schedules[0].LastProcessedDates);
@@ -186,25 +182,62 @@ namespace Calrenix.Access.Communication.Tests
             }
         }
 
-        /// <summary>The Request calls: each is kept, and answered by Answer or else as a server without news does.</summary>
-        private sealed class FakeService : WebserviceCaller
+        /// <summary>
+        /// An AccessController set up as the agent does it, and the web service it talks to: Login and
+        /// the List calls over HTTP on 127.0.0.1, the Request calls in-process (kept, and answered by
+        /// Answer or else as a server without news does).
+        /// </summary>
+        private sealed class Agent : WebserviceCaller, IDisposable
         {
-            private readonly ConcurrentQueue<BaseRequest> _requests = new ConcurrentQueue<BaseRequest>();
+            public readonly List<Terminal> Terminals;
+            public readonly AccessController Controller = new AccessController();
+            public readonly ConcurrentQueue<string> HttpCalls = new ConcurrentQueue<string>();
+            public readonly int Port;
             public Func<BaseRequest, BaseResponse> Answer = r => null;
+            private readonly ConcurrentQueue<BaseRequest> _requests = new ConcurrentQueue<BaseRequest>();
+            private readonly HttpListener _http = new HttpListener();
+            private bool _killed;
 
-            public List<T> Of<T>() { return _requests.OfType<T>().ToList(); }
+            public Agent(bool serverUp, params string[] terminalIps)
+            {
+                // Process-wide state a test before may have left: state machine controller, unit
+                // online flags, the login session of ServiceHelper.
+                GlobalAccessInstanceHolder.Init();
+                ClockingState.ClearOnlineState();
+                typeof(ServiceHelper).GetField("_cookieContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                SetInstance(this);
+                Terminals = terminalIps.Select(ip => new Terminal(ip)).ToList();
+                using (var udp = new UdpClient(0))
+                    Port = ((IPEndPoint)udp.Client.LocalEndPoint).Port;
+                var tcp = new TcpListener(IPAddress.Loopback, 0);
+                tcp.Start();
+                int httpPort = ((IPEndPoint)tcp.LocalEndpoint).Port;
+                tcp.Stop();
+                if (serverUp)
+                {
+                    _http.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", httpPort));
+                    _http.Start();
+                    new Thread(Serve) { IsBackground = true }.Start();
+                }
+                foreach (string[] attribute in new[] { new[] { "Name", "Station 1" }, new[] { "Server", string.Format("http://127.0.0.1:{0}/efficient5", httpPort) },
+                    new[] { "Port", Port.ToString() }, new[] { "MaxDegreeOfParallelism", "2" }, new[] { "Timeout", "5" }, new[] { "WebUser", "agent" }, new[] { "WebPassword", "secret" } })
+                    Controller.AddAttribute(attribute[0], attribute[1]);
+            }
+
+            public List<T> Of<T>() => _requests.OfType<T>().ToList();
 
             public override BaseResponse CallWebservice(BaseRequest request)
             {
                 _requests.Enqueue(request);
                 BaseResponse response = Answer(request);
-                if (response == null && request is GetUpdateScheduleCommandsRequest)
-                    response = new GetUpdateScheduleCommandsResponse { Commands = new BaseCommandData[0], LastProcessedDates = ((GetUpdateScheduleCommandsRequest)request).LastProcessedDates };
+                var schedules = request as GetUpdateScheduleCommandsRequest;
+                if (response == null && schedules != null)
+                    response = new GetUpdateScheduleCommandsResponse { Commands = new BaseCommandData[0], LastProcessedDates = schedules.LastProcessedDates };
                 else if (response == null && request is GetImmediateCommandsRequest)
                     response = new GetImmediateCommandsResponse { Commands = new BaseCommandData[0] };
                 else if (response == null && request is IsPunchAlreadyHandledRequest)
                     response = new IsPunchAlreadyHandledResponse { IsHandled = true };
-                else if (response == null && !(request is GetUserContextFieldsRequest))
+                else if (response == null && !(request is GetUserContextFieldsRequest)) // without it the default user context is taken
                     response = (BaseResponse)Activator.CreateInstance(typeof(BaseResponse).Assembly.GetType(Regex.Replace(request.GetType().FullName, "Request$", "Response")));
                 if (response is SaveVariableResponse)
                     ((SaveVariableResponse)response).IsSaved = true;
@@ -212,39 +245,22 @@ namespace Calrenix.Access.Communication.Tests
                     response.ErrorMessages = new string[0];
                 return response;
             }
-        }
 
-        /// <summary>LoginSvc.Login and EntitySvc.List/ConditionalList over HTTP, from fixed rows.</summary>
-        private sealed class SoapServer : IDisposable
-        {
-            public readonly ConcurrentQueue<string> Calls = new ConcurrentQueue<string>();
-            private readonly HttpListener _listener = new HttpListener();
-            private readonly Dictionary<string, string[][]> _rows;
-
-            public SoapServer(int port, IEnumerable<Terminal> terminals)
+            /// <summary>Login sets a session cookie; List/ConditionalList give fixed rows (the units are the terminals).</summary>
+            private void Serve()
             {
-                _rows = new Dictionary<string, string[][]>
+                var rows = new Dictionary<string, string[][]>
                 {
                     { "HwCommon", new[] { new[] { "ShortIdLen", "6" } } },
                     { "HwBadgeLayout", new[] { new[] { "PinLength", "4" } } },
-                    { "HwIntelligentUnit", terminals.Select(t => new[] { "IPAddress", t.Ip, "PortNumber", t.PortNumber.ToString(), "IntelligentUnitId", t.Id }).ToArray() }
+                    { "HwIntelligentUnit", Terminals.Select(t => new[] { "IPAddress", t.Ip, "PortNumber", t.PortNumber.ToString(), "IntelligentUnitId", t.Id }).ToArray() }
                 };
-                _listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
-                _listener.Start();
-                new Thread(Serve) { IsBackground = true }.Start();
-            }
-
-            private void Serve()
-            {
-                while (true)
+                HttpListenerContext c;
+                while ((c = Next()) != null)
                 {
-                    HttpListenerContext c;
-                    try { c = _listener.GetContext(); }
-                    catch (Exception) { return; }
                     string body = new StreamReader(c.Request.InputStream).ReadToEnd();
-                    string op = c.Request.Headers["SOAPAction"].Trim('"');
-                    op = op.Substring(op.LastIndexOf('/') + 1);
-                    Calls.Enqueue(op + ((c.Request.Headers["Cookie"] ?? "").Contains("session=1") ? " session " : " - ") + body);
+                    string op = Regex.Match(c.Request.Headers["SOAPAction"], @"(\w+)""?$").Groups[1].Value;
+                    HttpCalls.Enqueue(op + ((c.Request.Headers["Cookie"] ?? "").Contains("session=1") ? " session " : " - ") + body);
                     string ns = "http://captor.com/entityservice/", result = "";
                     if (op == "Login")
                     {
@@ -252,22 +268,55 @@ namespace Calrenix.Access.Communication.Tests
                         ns = "http://vendor.example/loginservice/";
                         result = "<StatusCode>Ok</StatusCode>";
                     }
-                    else
-                    {
-                        string entity = Regex.Match(body, "<(?:\\w+:)?entityName>(.*?)</").Groups[1].Value;
-                        foreach (string[] row in _rows[entity])
-                            result += "<EfficientObject><EntityType>" + entity + "</EntityType><Field>" + string.Concat(Enumerable.Range(0, row.Length / 2)
-                                .Select(i => "<Field><Name>" + row[2 * i] + "</Name><Value>" + row[2 * i + 1] + "</Value></Field>")) + "</Field></EfficientObject>";
-                    }
-                    byte[] data = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
-                        + string.Format("<{0}Response xmlns=\"{1}\"><{0}Result>{2}</{0}Result></{0}Response>", op, ns, result) + "</soap:Body></soap:Envelope>");
+                    string entity = Regex.Match(body, @"<(?:\w+:)?entityName>(.*?)</").Groups[1].Value;
+                    foreach (string[] row in op == "Login" ? new string[0][] : rows[entity])
+                        result += "<EfficientObject><Field>" + string.Concat(Enumerable.Range(0, row.Length / 2)
+                            .Select(i => "<Field><Name>" + row[2 * i] + "</Name><Value>" + row[2 * i + 1] + "</Value></Field>")) + "</Field></EfficientObject>";
+                    byte[] data = Encoding.UTF8.GetBytes(string.Format("<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                        + "<{0}Response xmlns=\"{1}\"><{0}Result>{2}</{0}Result></{0}Response></soap:Body></soap:Envelope>", op, ns, result));
                     c.Response.ContentType = "text/xml; charset=utf-8";
                     c.Response.OutputStream.Write(data, 0, data.Length);
                     c.Response.Close();
                 }
             }
 
-            public void Dispose() { _listener.Close(); }
+            private HttpListenerContext Next()
+            {
+                try { return _http.GetContext(); } catch (Exception) { return null; }
+            }
+
+            public bool WaitUntil(Func<bool> condition)
+            {
+                for (int i = 0; i < 500 && !condition(); i++) Thread.Sleep(10);
+                return condition();
+            }
+
+            /// <summary>Until the terminal's start-up states are through and its machine is idle.</summary>
+            public void WaitForStartUp(Terminal t)
+            {
+                var machine = (CmasStateMachine)GlobalAccessInstanceHolder.StateMachineController.GetStateMachineById(t.Id);
+                Assert.True(WaitUntil(() => Of<SaveFirmwareVersionRequest>().Any(r => r.IpAddress == t.Ip) && machine.CurrentState == Calrenix.Model.Enum.State.Idle));
+            }
+
+            /// <summary>One start of the action by the host's timer, run to its end.</summary>
+            public void RunActionCycle()
+            {
+                int cycles = Of<GetUpdateScheduleCommandsRequest>().Count;
+                Controller.StartAction("en-us", "en-us", "licensee", "user");
+                Assert.True(WaitUntil(() => Of<GetUpdateScheduleCommandsRequest>().Count > cycles && !Controller.IsBusy));
+            }
+
+            public void Kill() => Assert.True(_killed = Task.Run(() => Controller.KillAction()).Wait(5000), "KillAction did not return");
+
+            public void Dispose()
+            {
+                if (!_killed)
+                    Kill();
+                GlobalNetworkInstanceHolder.UdpServer.Stop();
+                _http.Close();
+                Terminals.ForEach(t => t.Dispose());
+                ResetInstance();
+            }
         }
 
         /// <summary>A terminal: keeps what it receives and answers EOB to @BR, its version to @v, OK to the rest.</summary>
@@ -295,8 +344,7 @@ namespace Calrenix.Access.Communication.Tests
                     {
                         var from = new IPEndPoint(IPAddress.Any, 0);
                         string m;
-                        try { m = Encoding.ASCII.GetString(_socket.Receive(ref from)); }
-                        catch (SocketException) { continue; }
+                        try { m = Encoding.ASCII.GetString(_socket.Receive(ref from)); } catch (SocketException) { continue; }
                         Server = from;
                         lock (_received) _received.Add(m);
                         Send((m.StartsWith("@BR") ? "EOB" : m.StartsWith("@v") ? "v692.200.1.11;v694.100.1.11" : "OK") + m.Substring(m.Length - 2));
@@ -305,12 +353,9 @@ namespace Calrenix.Access.Communication.Tests
                 _thread.Start();
             }
 
-            public void Send(string text)
-            {
-                byte[] data = Encoding.ASCII.GetBytes(text);
-                _socket.Send(data, data.Length, Server);
-            }
+            public void Send(string text) => _socket.Send(Encoding.ASCII.GetBytes(text), text.Length, Server);
 
+            /// <summary>What it received, without the message counters.</summary>
             public string[] Commands()
             {
                 lock (_received) return _received.Select(m => m.Substring(0, m.Length - 2)).ToArray();
@@ -325,10 +370,7 @@ namespace Calrenix.Access.Communication.Tests
                     {
                         int at = _received.FindIndex(_read, m => m.StartsWith(command));
                         if (at >= 0)
-                        {
-                            _read = at + 1;
-                            return _received[at];
-                        }
+                            return _received[(_read = at + 1) - 1];
                     }
                 }
                 throw new TimeoutException(command + " did not reach " + Ip + "; got " + string.Join(" ", Commands()));
@@ -339,89 +381,6 @@ namespace Calrenix.Access.Communication.Tests
                 _stop = true;
                 _thread.Join();
                 _socket.Close();
-            }
-        }
-
-        /// <summary>An AccessController set up as the agent does it, with the web service and terminals on loopback.</summary>
-        private sealed class Agent : IDisposable
-        {
-            public readonly FakeService Service = new FakeService();
-            public readonly SoapServer Http;
-            public readonly List<Terminal> Terminals;
-            public readonly AccessController Controller = new AccessController();
-            public readonly int Port;
-            private bool _killed;
-
-            public Agent(bool serverUp, params string[] terminalIps)
-            {
-                // Process-wide state a test before may have left: state machine controller, unit
-                // online flags, the login session of ServiceHelper.
-                GlobalAccessInstanceHolder.Init();
-                ClockingState.ClearOnlineState();
-                typeof(ServiceHelper).GetField("_cookieContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-                WebserviceCaller.SetInstance(Service);
-                Terminals = terminalIps.Select(ip => new Terminal(ip)).ToList();
-                using (var udp = new UdpClient(0))
-                    Port = ((IPEndPoint)udp.Client.LocalEndPoint).Port;
-                var tcp = new TcpListener(IPAddress.Loopback, 0);
-                tcp.Start();
-                int httpPort = ((IPEndPoint)tcp.LocalEndpoint).Port;
-                tcp.Stop();
-                if (serverUp)
-                    Http = new SoapServer(httpPort, Terminals);
-
-                Controller.AddAttribute("Name", "Station 1");
-                Controller.AddAttribute("Server", string.Format("http://127.0.0.1:{0}/efficient5", httpPort));
-                Controller.AddAttribute("Port", Port.ToString());
-                Controller.AddAttribute("MaxDegreeOfParallelism", "2");
-                Controller.AddAttribute("Timeout", "5");
-                Controller.AddAttribute("WebUser", "agent");
-                Controller.AddAttribute("WebPassword", "secret");
-            }
-
-            public bool WaitUntil(Func<bool> condition)
-            {
-                for (int i = 0; i < 500 && !condition(); i++)
-                    Thread.Sleep(10);
-                return condition();
-            }
-
-            /// <summary>Until the terminal's start-up states are through and its machine is idle.</summary>
-            public void WaitForStartUp(Terminal t)
-            {
-                var machine = (CmasStateMachine)GlobalAccessInstanceHolder.StateMachineController.GetStateMachineById(t.Id);
-                Assert.True(WaitUntil(() => Service.Of<SaveFirmwareVersionRequest>().Any(r => r.IpAddress == t.Ip) && machine.CurrentState == Calrenix.Model.Enum.State.Idle));
-            }
-
-            /// <summary>One start of the action by the host's timer, run to its end.</summary>
-            public void RunActionCycle()
-            {
-                int cycles = Service.Of<GetUpdateScheduleCommandsRequest>().Count;
-                Controller.StartAction("en-us", "en-us", "licensee", "user");
-                Assert.True(WaitUntil(() => Service.Of<GetUpdateScheduleCommandsRequest>().Count > cycles && !Controller.IsBusy));
-            }
-
-            public void Kill()
-            {
-                _killed = true;
-                Assert.True(Task.Run(() => Controller.KillAction()).Wait(5000), "KillAction did not return");
-            }
-
-            public void Dispose()
-            {
-                try
-                {
-                    if (!_killed)
-                        Kill();
-                }
-                finally
-                {
-                    GlobalNetworkInstanceHolder.UdpServer.Stop();
-                    if (Http != null)
-                        Http.Dispose();
-                    Terminals.ForEach(t => t.Dispose());
-                    WebserviceCaller.ResetInstance();
-                }
             }
         }
     }
