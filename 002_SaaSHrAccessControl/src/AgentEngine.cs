@@ -78,11 +78,13 @@ namespace SaaSHrAccessControl
 
             List<ControllerObject> loadedControllerObjects = new List<ControllerObject>();
 
-            // TryParse sets interval to 0 on failure, so the default of 120 holds only when
-            // parsing succeeds; the error path then polls every 0 ms.
+            // TryParse sets interval to 0 on failure, so the default of 120 is set again there.
             int interval = 120;
             if (!Int32.TryParse(_configuration.AppSettings.Settings["Interval"].Value, out interval))
+            {
                 if (isErrorEnabled) log.Error("Access controller interval could not be read. Using default 120 second value.");
+                interval = 120;
+            }
             // Seconds to milliseconds, e.g. 120 becomes 120000.
             interval = interval * 1000; //ms
 
@@ -165,9 +167,7 @@ namespace SaaSHrAccessControl
                 }
                 else
                 {
-                    // TimeSpan.Seconds is only the seconds part, e.g. a 1 min 20 s timeout reports
-                    // 20.
-                    var message = string.Format("The controller '{0}' didn't respond within '{1}' seconds", controllerObject.Name, TimeoutForKill.Seconds);
+                    var message = string.Format("The controller '{0}' didn't respond within '{1}' seconds", controllerObject.Name, TimeoutForKill.TotalSeconds);
                     if (isErrorEnabled) log.Error(message);
                     var source = WindowsEventLogHandling.CaptorEventLogSourceNames[WindowsEventLogHandling.CaptorEventLogSources.Captor];
                     var eventLog = new EventLog("Application", ".", source);

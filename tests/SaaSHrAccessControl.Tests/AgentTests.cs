@@ -83,6 +83,14 @@ namespace SaaSHrAccessControl.Tests
             var engine = new AgentEngine(WriteSettings("Port"), "en-us", "en-us", "1", "2");
             Assert.Throws<NullReferenceException>(() => engine.LoadControllers());
 
+            // An unreadable interval falls back to 120 seconds
+            string settings = WriteSettings();
+            File.WriteAllText(settings, File.ReadAllText(settings).Replace("key=\"Interval\" value=\"1\"", "key=\"Interval\" value=\"two\""));
+            engine = new AgentEngine(settings, "en-us", "en-us", "1", "2");
+            engine.LoadControllers();
+            var loaded = (System.Collections.IList)typeof(AgentEngine).GetField("_controllers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(engine);
+            Assert.Equal(120000, loaded[0].GetType().GetProperty("Interval").GetValue(loaded[0]));
+
             Type controllerObject = typeof(AgentEngine).Assembly.GetType("SaaSHrAccessControl.ControllerObject");
             var error = Assert.Throws<TargetInvocationException>(() => Activator.CreateInstance(controllerObject,
                 "Access", "Calrenix.Access.Communication.AccessController", 1000, 0, new Dictionary<string, string>()));
