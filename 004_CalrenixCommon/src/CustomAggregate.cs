@@ -2,6 +2,7 @@ using Calrenix.Model.Enum;
 
 namespace Calrenix.Common
 {
+    [System.Serializable()]
     public class CustomAggregate
     {
         private string _formula;

@@ -28,10 +28,9 @@ namespace Calrenix.Common {
         }
 
         private char GetRandomCharacter() {
-            // Upper bound is an inclusive index but GetRandomLength excludes max, so the last
-            // character never appears.
+            // Upper bound is an inclusive index and GetRandomLength excludes max, hence the + 1.
             int upper = this._passwordCharacters.GetUpperBound(0);
-            int index = this.GetRandomLength(this._passwordCharacters.GetLowerBound(0), upper);
+            int index = this.GetRandomLength(this._passwordCharacters.GetLowerBound(0), upper + 1);
             return this._passwordCharacters[index];
         }
 

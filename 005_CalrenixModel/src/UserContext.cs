@@ -151,9 +151,8 @@ namespace Calrenix.Model
 		}
 		public void EndImpersonation()
 		{
-			// Throws if this context was never impersonated, since the original link is only set
-			// by StartImpersonation.
-			_userContextOriginal.KillImpersonatedUserContext();
+			// The impersonated side ends it through its link to the original; the original ends it itself.
+			(_userContextOriginal ?? this).KillImpersonatedUserContext();
 		}
 		private void KillImpersonatedUserContext()
 		{

@@ -146,7 +146,12 @@ namespace Calrenix.Access.Communication.Tests
             using (var a = new Agent(true, "127.0.0.9"))
             {
                 Terminal t = a.Terminals[0];
-                var timeSync = new TimeSyncCommandData { Units = new[] { new TimeSyncCommandData_IntelligentUnitData { Id = t.Id, IpAddress = t.Ip, UtcDeltaSeconds = 3600 } } };
+                var dst = new DaylightSavingTimeCommandData_DaylightSavingTimeData
+                {
+                    Start = new DaylightSavingTimeCommandData_DaylightSavingTimeMomentData { FirstOrLastDayOfWeekInMonth = DaylightSavingTimeCommandData_FirstLast.First, DayOfWeek = DaylightSavingTimeCommandData_DayOfWeek.Monday, Month = DaylightSavingTimeCommandData_MonthOfYear.April, Hour = 2 },
+                    End = new DaylightSavingTimeCommandData_DaylightSavingTimeMomentData { FirstOrLastDayOfWeekInMonth = DaylightSavingTimeCommandData_FirstLast.Last, DayOfWeek = DaylightSavingTimeCommandData_DayOfWeek.Friday, Month = DaylightSavingTimeCommandData_MonthOfYear.November, Hour = 3 }
+                };
+                var timeSync = new TimeSyncCommandData { Units = new[] { new TimeSyncCommandData_IntelligentUnitData { Id = t.Id, IpAddress = t.Ip, UtcDeltaSeconds = 3600, IsDST = true, DaylightSaving = dst } } };
                 var immediate = new ConcurrentQueue<BaseCommandData>(new BaseCommandData[]
                 {
                     new ClearPunchBufferCommandData { Units = new[] { new ClearPunchBufferCommandData_IntelligentUnitData { Id = t.Id, IpAddress = t.Ip } } },
@@ -177,6 +182,9 @@ namespace Calrenix.Access.Communication.Tests
                 // After the start-up, the commands reach the terminal in the order they came.
                 a.WaitForStartUp(t);
                 Assert.Matches(@"^@TS\d{14}\+010000[0-9A-F]{2}$", t.Await("@TS"));
+                // the daylight-saving rules that follow the time sync carry its DST flag
+                Assert.StartsWith("@DSS1010402", t.Await("@DSS"));
+                Assert.StartsWith("@DSW1150B03", t.Await("@DSW"));
                 t.Await("@CPB");
                 Assert.StartsWith("@RAP202401311305", t.Await("@RAP"));
             }

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Net;
+using System.Runtime.Serialization.Formatters.Binary;
 using Calrenix.Common;
 using Calrenix.Common.License;
 using Calrenix.Model.Enum;
@@ -33,6 +36,8 @@ namespace Calrenix.Common.Tests
             Assert.Equal(32, salt.Length);
             Assert.All(salt, c => Assert.Contains(c, allowed));
             Assert.NotEqual(salt, new SaltHelper(32).Generate());
+            // every character of the alphabet can be drawn, the last one too
+            Assert.Equal(allowed.OrderBy(c => c), new SaltHelper(5000).Generate().Distinct().OrderBy(c => c));
 
             // the upper bound is exclusive
             var lengths = Enumerable.Range(0, 200).Select(i => new SaltHelper(4, 6).Generate().Length).Distinct().OrderBy(l => l);
@@ -120,6 +125,17 @@ namespace Calrenix.Common.Tests
             Assert.Equal("00:00", BenefitValueHelper.NegateValueString("00:00"));
             Assert.Equal("0", BenefitValueHelper.NegateValueString("0"));
             Assert.Throws<ArgumentNullException>(() => BenefitValueHelper.NegateValueString(""));
+        }
+
+        [Fact]
+        public void ReportPropertiesWithACustomAggregateSerializeToBytesAndBack()
+        {
+            var properties = new ReportProperties { CustomAggregates = new Dictionary<string, CustomAggregate> { { "total", new CustomAggregate { Formula = "[A]+[B]", Val = 2.5, DataType = DataType.DecimalNumber } } } };
+            var stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, properties);
+            stream.Position = 0;
+            CustomAggregate aggregate = ((ReportProperties)new BinaryFormatter().Deserialize(stream)).CustomAggregates["total"];
+            Assert.Equal("[A]+[B] 2.5 DecimalNumber", aggregate.Formula + " " + aggregate.Val + " " + aggregate.DataType);
         }
 
         [Fact]

@@ -55,6 +55,13 @@ namespace Calrenix.Common.Tests
         }
 
         [Fact]
+        public void PersonalPathIsTheEntryPageBesideTheConfiguredPath()
+        {
+            // App.config: Efficient4 = http://127.0.0.1:18123/eff4
+            Assert.Equal("http://127.0.0.1:18123/entry", Eff4Helper.PathPersonal());
+        }
+
+        [Fact]
         public void WebCallLogsOnChecksVersionAndPostsThePage()
         {
             const string session = "8f14e45f-ceea-467f-a0e6-1a2b3c4d5e6f";

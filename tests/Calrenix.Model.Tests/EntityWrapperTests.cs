@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using Calrenix.Model;
+using Calrenix.Model.Calendar;
+using Calrenix.Model.Core;
 using Calrenix.Model.Enum;
 using Calrenix.Model.Hardware;
 using Calrenix.Model.MetaData;
@@ -90,6 +92,14 @@ namespace Calrenix.Model.Tests
             unit.SetPollStationIdLookup(other);
             Assert.Equal("ps-2", unit.PollStationId);
             Assert.Same(other, unit.PollStationIdLookup);
+
+            // a link to a licensee takes the licensee record's own id, not its owner's
+            var licensee = new CoLicenseeWrapper(new TestEntity());
+            licensee.CoLicenseeId = "lic-7";
+            licensee.LicenseeId = "lic-owner";
+            var absenceCode = new CaAbsenceRqstGpAbsenceCodeWrapper(new TestEntity());
+            absenceCode.SetLicenseeIdLookup(licensee);
+            Assert.Equal("lic-7", absenceCode.LicenseeId);
         }
 
         [Fact]

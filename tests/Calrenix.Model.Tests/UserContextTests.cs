@@ -43,6 +43,13 @@ namespace Calrenix.Model.Tests
             UserContext.Instance.EndImpersonation();
             Assert.Same(original, UserContext.Instance);
             Assert.False(original.IsImpersonating());
+
+            // ended from the original side
+            original.StartImpersonation("role-8");
+            Assert.Equal("role-8", UserContext.Instance.ImpersonatedRoleId);
+            original.EndImpersonation();
+            Assert.Same(original, UserContext.Instance);
+            Assert.False(original.IsImpersonating());
         }
     }
 }

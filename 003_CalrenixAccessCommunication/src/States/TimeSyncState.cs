@@ -79,6 +79,7 @@ namespace Calrenix.Access.Communication.States
         private static DaylightSavingTimeCommandData_IntelligentUnitData CreateUnitDaylightSavingTime(TimeSyncCommandData_IntelligentUnitData unitData) {
             var daylightSavingTimeCommandData_IntelligentUnitData = new DaylightSavingTimeCommandData_IntelligentUnitData {
                 IpAddress = unitData.IpAddress,
+                IsDST = unitData.IsDST,
                 DaylightSavingTime = unitData.DaylightSaving                                                                                                
             };
             return daylightSavingTimeCommandData_IntelligentUnitData;

@@ -408,8 +408,8 @@ namespace Calrenix.Model.Calendar {
         }
         
         public virtual void SetLicenseeIdLookup(Calrenix.Model.Core.CoLicenseeWrapper wrapper) {
-            // The id comes from the licensee wrapper's LicenseeId, turned into text.
-            this.LicenseeId = wrapper.LicenseeId.ToString();
+            // The id comes from the licensee wrapper's CoLicenseeId, turned into text.
+            this.LicenseeId = wrapper.CoLicenseeId.ToString();
             this.LicenseeIdLookup = wrapper;
         }
         
