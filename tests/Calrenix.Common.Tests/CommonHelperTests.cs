@@ -135,7 +135,9 @@ namespace Calrenix.Common.Tests
             new BinaryFormatter().Serialize(stream, properties);
             stream.Position = 0;
             CustomAggregate aggregate = ((ReportProperties)new BinaryFormatter().Deserialize(stream)).CustomAggregates["total"];
-            Assert.Equal("[A]+[B] 2.5 DecimalNumber", aggregate.Formula + " " + aggregate.Val + " " + aggregate.DataType);
+            Assert.Equal("[A]+[B]", aggregate.Formula);
+            Assert.Equal(2.5, aggregate.Val);
+            Assert.Equal(DataType.DecimalNumber, aggregate.DataType);
         }
 
         [Fact]
