@@ -33,14 +33,14 @@ namespace SaaSHrAccessControl
         private readonly string _fullFilename = string.Empty;
         private readonly string _fullClassname = "";
         /// <summary>
-        /// MaxValue until the first start, so AddHours would overflow; IsOverdue avoids this only
-        /// when _maxAliveTime is 0.
+        /// MaxValue until the first start, so AddHours would overflow; IsOverdue skips the check
+        /// while it is still MaxValue.
         /// </summary>
         private DateTime _lastActionStarted = DateTime.MaxValue;
         /// <summary>
         /// _maxAliveTime is counted in hours; 0 turns the check off.
         /// </summary>
-        public bool IsOverdue =>_maxAliveTime != 0 && _lastActionStarted.AddHours(_maxAliveTime) < DateTime.Now;
+        public bool IsOverdue =>_maxAliveTime != 0 && _lastActionStarted != DateTime.MaxValue && _lastActionStarted.AddHours(_maxAliveTime) < DateTime.Now;
 
         public Timer Timer { get; set; }
 
