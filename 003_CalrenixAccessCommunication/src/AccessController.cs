@@ -96,6 +96,7 @@ namespace Calrenix.Access.Communication
                 if (isDebugEnabled)
                     log.Debug(string.Format("Init: Received {0} units", (intelligentUnits == null ? 0 : intelligentUnits.Length)));
 
+                listOfStatemachines.Clear();
                 // Null means no active terminals. The UDP server is still started, with an empty
                 // list of state machines.
                 if (intelligentUnits != null)
@@ -148,8 +149,8 @@ namespace Calrenix.Access.Communication
                     log.Error(string.Format("Error during Access initialization, will try again in {0} seconds: {1}", 60, ex.Message));
 
                 // Any failure, including from ServiceHelper or ResetVariables, retries the whole
-                // initialization after 60 seconds. State machines added by the failed attempt stay
-                // in listOfStatemachines.
+                // initialization after 60 seconds. The next attempt clears the state machines added
+                // by the failed one from listOfStatemachines.
                 _isInitialized = false;
                 GlobalNetworkInstanceHolder.UdpServer.Stop();
                 new InitializationRetryTimer().Retry(60, InitializeController);
@@ -283,11 +284,15 @@ namespace Calrenix.Access.Communication
             }
             catch (Exception exception)
             {
-                // Exceptions are swallowed in every case. Only those caused by shutdown or thread
-                // abort are logged, and only at debug level.
+                // Exceptions are swallowed in every case. Those caused by shutdown or thread
+                // abort are logged at debug level, all others at error level.
                 if (_cancellationTokenSource.IsCancellationRequested || exception is ThreadAbortException)
                 {
                     log.Debug("Purge threads are being forcefully closed.");
+                }
+                else if (isErrorEnabled)
+                {
+                    log.Error("Access: processing update schedules or immediate commands failed - " + exception.ToString());
                 }
             }
         }
