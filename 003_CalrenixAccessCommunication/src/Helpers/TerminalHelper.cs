@@ -41,9 +41,9 @@ namespace Calrenix.Access.Communication.Helpers
     {
       if (engineParts[0] == HardwareIdent && engineParts[1] == EngineTypeIdent)
       {
-        // Checks the fourth dot-separated part. Non-digits are removed from "rc" builds, so
-        // "12rc3" becomes 123. Versions with fewer than four parts throw.
-        int mainVersion = engineParts[3].Contains("rc") ? Convert.ToInt32(String.Join(null, Regex.Split(engineParts[3], "[^\\d]"))) : int.Parse(engineParts[3]);
+        // Checks the fourth dot-separated part. For "rc" builds the first run of digits is used, so
+        // "12rc3" becomes 12. Versions with fewer than four parts throw.
+        int mainVersion = engineParts[3].Contains("rc") ? Convert.ToInt32(Regex.Match(engineParts[3], "\\d+").Value) : int.Parse(engineParts[3]);
         if (mainVersion >= MainVersionIdent)
         {
           return true;
@@ -56,7 +56,7 @@ namespace Calrenix.Access.Communication.Helpers
     {
       if (engineParts[0] == HardwareEtherIdent && engineParts[1] == EngineEtherTypeIdent)
       {
-        int mainVersion = engineParts[3].Contains("rc") ? Convert.ToInt32(String.Join(null, Regex.Split(engineParts[3], "[^\\d]"))) : int.Parse(engineParts[3]);
+        int mainVersion = engineParts[3].Contains("rc") ? Convert.ToInt32(Regex.Match(engineParts[3], "\\d+").Value) : int.Parse(engineParts[3]);
         if (mainVersion >= MainEtherVersionIdent)
         {
           return true;
