@@ -94,17 +94,17 @@ namespace Calrenix.Access.Communication
                 if (queuedState.GetType() == typeof(EmployeeZoneState))
                 {
                     EmployeeZoneState queuedEmployeeZoneState = (EmployeeZoneState)queuedState;
-                    // A queued state is removed when every person zone in the new state matches
-                    // one of its zones by non-empty Badge or by non-empty ShortId. Example: a new
-                    // {A, B} removes a queued {A, B, C} but keeps a queued {A}. A new state with
-                    // no person zones removes every queued EmployeeZoneState.
+                    // A queued state is removed when every person zone in the queued state matches
+                    // one of the new state's zones by non-empty Badge or by non-empty ShortId. Example: a new
+                    // {A, B} removes a queued {A} but keeps a queued {A, B, C}. A new state with
+                    // no person zones removes only queued EmployeeZoneStates that have none.
                     bool isQueuedRedundant = true;
 
-                    foreach (EmployeeZoneCommandData_EmployeeZone personZone in state.UnitData.PersonZones)
+                    foreach (EmployeeZoneCommandData_EmployeeZone personZone in queuedEmployeeZoneState.UnitData.PersonZones)
                     {
-                        if (!queuedEmployeeZoneState.UnitData.PersonZones.Any(
-                            queuedPersonZone => !string.IsNullOrEmpty(queuedPersonZone.Badge) && queuedPersonZone.Badge == personZone.Badge
-                                || !string.IsNullOrEmpty(queuedPersonZone.ShortId) && queuedPersonZone.ShortId == personZone.ShortId)
+                        if (!state.UnitData.PersonZones.Any(
+                            newPersonZone => !string.IsNullOrEmpty(newPersonZone.Badge) && newPersonZone.Badge == personZone.Badge
+                                || !string.IsNullOrEmpty(newPersonZone.ShortId) && newPersonZone.ShortId == personZone.ShortId)
                             )
                         {
                             isQueuedRedundant = false;
