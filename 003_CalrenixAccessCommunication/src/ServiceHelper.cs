@@ -49,7 +49,15 @@ namespace Calrenix.Access.Communication
                     }
 
                     _cookieContainer = new CookieContainer();
-                    Login();
+                    try
+                    {
+                        Login();
+                    }
+                    catch
+                    {
+                        _cookieContainer = null;
+                        throw;
+                    }
                 }
 
                 return _cookieContainer;
