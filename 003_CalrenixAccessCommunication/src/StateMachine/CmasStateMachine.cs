@@ -880,15 +880,15 @@ namespace Calrenix.Access.Communication.StateMachine
                 log.DebugFormat("Statemachine: {0} | IsError: message = '{1}'", _ipAddress, (message == null ? "NULL" : message));
             }
 
-            // Throws on a null message. _currentMessage is also read without a null check when the
-            // message is seven characters long and starts with "EFFFB".
+            // Throws on a null message. When no message is in flight, a seven-character reply
+            // starting with "EFFFB" is treated as an error.
             if (message.IndexOf('E') == 0)
             {
                 // Every reply starting with 'E' is treated as an error, with two exceptions: a
                 // 5-character reply starting with "EOB", and a 7-character reply starting with
                 // "EFFFB" while the current message starts with "@PUZ".
                 if ((message.Length != 5 || (message.Substring(0, 3) != "EOB")) &&
-                    (message.Length != 7 || (message.Substring(0, 5) != "EFFFB") || _currentMessage.Message.Length <= 4 ||
+                    (message.Length != 7 || (message.Substring(0, 5) != "EFFFB") || _currentMessage == null || _currentMessage.Message.Length <= 4 ||
                      (_currentMessage.Message.Substring(0, 4) != "@PUZ")))
                 {
                     return true;
