@@ -204,7 +204,13 @@ namespace Calrenix.Access.Communication
             _finalizing = true; // Finalize states on next iteration
                                 // Send finalizing request
 
-            Parallel.ForEach(_stateMachines.Values, (stateMachine) =>
+            List<IStateMachine> stateMachines;
+            lock (_codeLock)
+            {
+                stateMachines = _stateMachines.Values.ToList();
+            }
+
+            Parallel.ForEach(stateMachines, (stateMachine) =>
                             {
                                 if (isInfoEnabled)
                                 {
@@ -227,7 +233,10 @@ namespace Calrenix.Access.Communication
                 log.Debug(string.Format("InitStateMachine called with identifier '{0}'", stateMachine.IpAddress));
             }
 
-            _stateMachinesToAdd.Add(stateMachine);
+            lock (_codeLock)
+            {
+                _stateMachinesToAdd.Add(stateMachine);
+            }
         }
 
         /// <summary>
@@ -240,7 +249,10 @@ namespace Calrenix.Access.Communication
 
             if (stateMachineToRemove != null)
             {
-                _stateMachinesToRemove.Add(stateMachineToRemove);
+                lock (_codeLock)
+                {
+                    _stateMachinesToRemove.Add(stateMachineToRemove);
+                }
             }
 
         }
