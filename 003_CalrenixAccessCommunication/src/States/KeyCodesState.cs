@@ -24,11 +24,10 @@ namespace Calrenix.Access.Communication.States
 
         KeyCodeCommandData_IntelligentUnitData _unitData;
         /// <summary>
-        /// These are bytes, so the counts wrap past 255. More than 255 key codes or readers would
-        /// loop back to index 0.
+        /// These are ints, so the counts cover every key code and reader without wrapping.
         /// </summary>
-        byte _readerIndex;
-        byte _keycodeIndex;
+        int _readerIndex;
+        int _keycodeIndex;
 
         public override Model.Enum.State State { get { return Model.Enum.State.KeyCodes; } }
 
