@@ -39,9 +39,9 @@ namespace Calrenix.Access.Communication.States.PersonState_SubStates
             try {
                 if (TerminalHelper.SupportsLongMessages(StateMachine)) {
                     SubState = SubStates.FullPerson;
-                    // Failure also calls SwitchToNextSubstate, so a rejected combined message
-                    // still ends this state as a success.
-                    new BadgeAndScheduleState(StateMachine, IpAddress, _badgeData, SwitchToNextSubstate, SwitchToNextSubstate).Execute();
+                    // Failure calls Abort, so a rejected combined message
+                    // ends this state as a failure.
+                    new BadgeAndScheduleState(StateMachine, IpAddress, _badgeData, SwitchToNextSubstate, Abort).Execute();
                 }
                 else {
                     SubState = SubStates.BadgeStart;
