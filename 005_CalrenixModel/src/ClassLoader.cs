@@ -100,7 +100,7 @@ namespace Calrenix.Model
                 //Default (For custent enhancement)
                 if (objectType == null)
                 {
-                    objectType = Assembly.Load("Calrenix.BLL").GetType(string.Format("Calrenix.BLL..{0}", objectName));
+                    objectType = Assembly.Load("Calrenix.BLL").GetType(string.Format("Calrenix.BLL.{0}", objectName));
                 }
 
                 if (objectType == null)
@@ -173,7 +173,7 @@ namespace Calrenix.Model
                 //Default (For custent enhancement)
                 if (objectType == null)
                 {
-                    objectType = Assembly.Load("Calrenix.BLL").GetType(string.Format("Calrenix.BLL..{0}", objectName));
+                    objectType = Assembly.Load("Calrenix.BLL").GetType(string.Format("Calrenix.BLL.{0}", objectName));
                 }
 
                 if (objectType == null)
