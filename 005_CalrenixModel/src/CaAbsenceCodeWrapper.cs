@@ -262,8 +262,7 @@ namespace Calrenix.Model
         #region ConcurrencyId
         public virtual System.Int32 ConcurrencyId
         {
-            // Unboxing a null value throws here. Check IsConcurrencyIdNull before reading.
-            get { return (System.Int32)_entity["ConcurrencyId"]; }
+            get { return System.Convert.ToInt32(_entity["ConcurrencyId"]); }
             set { _entity["ConcurrencyId"] = value; }
         }
 

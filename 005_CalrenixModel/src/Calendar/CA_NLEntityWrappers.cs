@@ -354,10 +354,7 @@ namespace Calrenix.Model.Calendar {
         
         public virtual int ConcurrencyId {
             get {
-                // A direct unboxing cast, so the stored value must be a boxed int. Null, a string
-                // such as "3" or a boxed long all throw here. The other two wrappers in this file
-                // read this field with Convert.ToInt32 instead.
-                return ((int)(this._entity["ConcurrencyId"]));
+                return Convert.ToInt32(this._entity["ConcurrencyId"]);
             }
             set {
                 this._entity["ConcurrencyId"] = value;

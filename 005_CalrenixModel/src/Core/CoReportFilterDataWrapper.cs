@@ -364,10 +364,9 @@ namespace Calrenix.Model.Core
         {
             get
             {
-                // This is an unboxing cast, not Convert.ToInt32, so the stored value must be a
-                // boxed int. Null throws NullReferenceException. A long, a short or a numeric
-                // string throws InvalidCastException, even when IsConcurrencyIdNull returns false.
-                return (int)_entity["ConcurrencyId"];
+                // Convert.ToInt32 gives 0 for a missing value and converts a long, a short or a
+                // numeric string. A value that is not numeric or is out of int range still throws.
+                return Convert.ToInt32(_entity["ConcurrencyId"]);
             }
             set
             {
@@ -378,8 +377,8 @@ namespace Calrenix.Model.Core
         
         public virtual bool IsConcurrencyIdNull()
         {
-            // Also true for a value that prints as "". Calling this before reading ConcurrencyId
-            // avoids the null case but not a wrong boxed type.
+            // Also true for a value that prints as "". Check this to tell an unset value from
+            // a real 0.
             return _entity["ConcurrencyId"] == null || _entity["ConcurrencyId"].ToString() == string.Empty;
         }
         public virtual string LicenseeId
