@@ -36,7 +36,7 @@ namespace Calrenix.Model.Enum
 			}  else if (languageCode == "fr") {
 				lLabels.Add("En attente");
 				lLabels.Add("Prêt");
-				lLabels.Add("Succès");
+				lLabels.Add("Échec");
 			}  else if (languageCode == "nl") {
 				// The Dutch list shares the label "Ready" with English. Parsing "Ready" is only
 				// correct when the code is "nl" or English.
@@ -93,7 +93,7 @@ namespace Calrenix.Model.Enum
 						return ReportStatus.Pending;
 					case "Prêt":
 						return ReportStatus.Ready;
-					case "Succès":
+					case "Échec":
 						return ReportStatus.Failed;
 
 				default:
@@ -160,7 +160,7 @@ namespace Calrenix.Model.Enum
 		case "en-gb":
 			return "Failed";
 		case "fr":
-			return "Succès";
+			return "Échec";
 		case "nl":
 			return "Gefaald";
 				default:
