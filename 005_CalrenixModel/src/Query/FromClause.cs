@@ -130,13 +130,15 @@ namespace Calrenix.Model.Query {
 				NextCategory();
 			}
 
-			// Tables are built from names only, with DisplayName left at its default, so
-			// RemoveTable only matches stand-alone tables whose display name is the same default.
+			// Tables are built from names only, with DisplayName set to the table name as AddTable
+			// does, so RemoveTable matches stand-alone tables added by name.
 			QueryTable baseTable = new QueryTable();
 			baseTable.TableName = baseTableName;
+			baseTable.DisplayName = baseTableName;
 
 			QueryTable targetTable = new QueryTable();
 			targetTable.TableName = targetTableName;
+			targetTable.DisplayName = targetTableName;
 
 			RemoveTable(baseTable);
 			RemoveTable(targetTable);
@@ -162,9 +164,11 @@ namespace Calrenix.Model.Query {
 			// Query overloads build tables the same way and pass the queries on to the relation.
 			QueryTable baseTable = new QueryTable();
 			baseTable.TableName = baseTableName;
+			baseTable.DisplayName = baseTableName;
 
 			QueryTable targetTable = new QueryTable();
 			targetTable.TableName = targetTableName;
+			targetTable.DisplayName = targetTableName;
 
 			RemoveTable(baseTable);
 			RemoveTable(targetTable);
@@ -188,9 +192,11 @@ namespace Calrenix.Model.Query {
 
 			QueryTable baseTable = new QueryTable();
 			baseTable.TableName = baseTableName;
+			baseTable.DisplayName = baseTableName;
 
 			QueryTable targetTable = new QueryTable();
 			targetTable.TableName = targetTableName;
+			targetTable.DisplayName = targetTableName;
 
 			RemoveTable(baseTable);
 			RemoveTable(targetTable);
@@ -215,9 +221,11 @@ namespace Calrenix.Model.Query {
 
 			QueryTable baseTable = new QueryTable();
 			baseTable.TableName = baseTableName;
+			baseTable.DisplayName = baseTableName;
 
 			QueryTable targetTable = new QueryTable();
 			targetTable.TableName = targetTableName;
+			targetTable.DisplayName = targetTableName;
 
 			RemoveTable(baseTable);
 			RemoveTable(targetTable);
