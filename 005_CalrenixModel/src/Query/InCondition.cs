@@ -148,7 +148,7 @@ namespace Calrenix.Model.Query
             sqlQuery.Append(" ( ");
 
             // appending the values
-            if (_values.GetType() == typeof(ArrayList))
+            if (_values is ArrayList)
             {
                 for (int i = 0; i < ((ArrayList)_values).Count; i++)
                 {
