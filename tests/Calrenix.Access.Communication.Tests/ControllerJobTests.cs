@@ -97,6 +97,8 @@ namespace Calrenix.Access.Communication.Tests
                 string[] logged = Log.GetEvents().Select(e => e.RenderedMessage).ToArray();
                 Assert.Contains(logged, m => m.StartsWith("Error during Access initialization, will try again in 60 seconds"));
                 Assert.Contains("Retry in 60 seconds", logged);
+                // The failed login leaves no session behind: the next use logs in again.
+                Assert.ThrowsAny<Exception>(() => ServiceHelper.CookieContainer);
                 new UdpClient(a.Port).Close();
                 // Not initialized: the host's start does nothing.
                 a.Controller.StartAction("en-us", "en-us", "licensee", "user");

@@ -108,7 +108,53 @@ namespace Calrenix.Access.Communication.Tests
                 Assert.False(finished);
                 // Nothing more of the download is sent.
                 Assert.Null(t.Receive(500));
+
+                // A badge goes in one message when both firmwares are main version 11 or later; a
+                // release candidate of 10 gets the separate badge message. Either one rejected fails the badge.
+                m.EthernetFirmware = "v694.100.1.11";
+                foreach (string[] engine in new[] { new[] { "v692.200.1.11", "@PBC" }, new[] { "v692.200.1.10rc1", "@PBI" } })
+                {
+                    bool badgeFailed = false;
+                    m.EngineFirmware = engine[0];
+                    var badge = new AppliedScheduleCommandData_BadgeData { ChangeType = AppliedScheduleCommandData_ChangeTypes.Created, Badge = "12345", Schedules = new AppliedScheduleCommandData_ScheduleData[0] };
+                    m.StateQueue.Enqueue(new States.PersonState_SubStates.BadgeWithSchedulesState(m, m.IpAddress, badge, m.FinishCurrentState,
+                        s => { badgeFailed = true; m.FailCurrentState(s); }), QueuePriority.High);
+                    t.Reply("E01" + t.Expect(engine[1]));
+                    Assert.True(t.WaitUntil(() => badgeFailed));
+                }
             }
+        }
+
+        [Fact]
+        public void KeyCodeDownloadSendsEveryCodeThenTheEnd_AndAZoneUpdateReplacesOnlyQueuedOnesItCovers()
+        {
+            using (var t = new Terminal("127.0.0.5"))
+            {
+                CmasStateMachine m = t.Machine;
+                var codes = Enumerable.Range(0, 256).Select(i => new KeyCodeCommandData_KeyCodeData { Code = i.ToString("D4"), Readers = new KeyCodeCommandData_IntelligentUnitDoorReaderData[0] }).ToArray();
+                m.StateQueue.Enqueue(new KeyCodesState(m, new KeyCodeCommandData_IntelligentUnitData { IpAddress = m.IpAddress, KeyCodes = codes },
+                    m.FinishCurrentState, m.FailCurrentState), QueuePriority.High);
+
+                int sentCodes = 0;
+                string message = t.Receive(5000);
+                for (int i = 0; i < 1000 && message != null && !message.StartsWith("@FCE"); i++, message = t.Receive(5000))
+                {
+                    sentCodes += message.StartsWith("@FCBC") ? 1 : 0;
+                    t.Reply("OK" + message.Substring(message.Length - 2));
+                }
+                Assert.StartsWith("@FCE", message);
+                Assert.Equal(256, sentCodes);
+            }
+
+            // A queued zone update is dropped only when the new one holds all of its persons.
+            Func<string[], EmployeeZoneState> zones = badges => new EmployeeZoneState(null, new EmployeeZoneCommandData_IntelligentUnitData
+                { IpAddress = "127.0.0.5", PersonZones = badges.Select(b => new EmployeeZoneCommandData_EmployeeZone { Badge = b, ZoneNumber = "1" }).ToArray() }, null, null);
+            var queue = new PriorityQueue();
+            queue.Enqueue(zones(new[] { "A", "B", "C" }), QueuePriority.Normal);
+            queue.Enqueue(zones(new[] { "A" }), QueuePriority.Normal);
+            Assert.Equal(2, queue.Count);
+            queue.Enqueue(zones(new[] { "A", "B", "C", "D" }), QueuePriority.Normal);
+            Assert.Equal(1, queue.Count);
         }
 
         private sealed class FakeService : WebserviceCaller

@@ -16,6 +16,10 @@ namespace Calrenix.Model.Tests
             // the lists hold the texts in enum order, so an index is the enum value
             Assert.Equal("Uit2 relais - Unit 1", new OutputUtility().GetAllValues("nl")[(int)Output.Out2relayUnit1]);
             Assert.Equal("Relais sortie 2 - Unité 1", new OutputUtility().GetAllValues()[(int)Output.Out2relayUnit1]);
+            // a failed report reads as a failure in French too, in the list, the formatter and the parser
+            Assert.Equal("Échec", new ReportStatusUtility().GetAllValues()[(int)ReportStatus.Failed]);
+            Assert.Equal("Échec", ReportStatusUtility.ConvertEnumToString(ReportStatus.Failed));
+            Assert.Equal(ReportStatus.Failed, ReportStatusUtility.ConvertStringToEnum("Échec"));
         }
 
         [Fact]

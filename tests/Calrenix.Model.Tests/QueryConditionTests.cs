@@ -58,6 +58,21 @@ namespace Calrenix.Model.Tests
             Assert.Equal("NAME = 'O''Brien' AND PORT NOT IN  ( '4001' , '4002' )  AND (DELTA BETWEEN '1' AND '5' OR IPADDRESS IS NULL )",
                 group.ToString());
             Assert.Equal(new object[] { "O'Brien" }, group.GetParams().ToArray());
+            // a subclass of ArrayList, which Values takes, renders its items too
+            var codes = new InCondition(RelOpType.In, "field-5", new CodeList { "A" }) { Field = new QueryField("CODE", "HW_IU") };
+            Assert.Equal("CODE IN  ( 'A' ) ", codes.ToString());
+        }
+
+        private class CodeList : ArrayList { }
+
+        [Fact]
+        public void ATableJoinedByNameLeavesTheStandAloneTables()
+        {
+            var from = new FromClause();
+            from.AddTable("HW_IU");
+            from.AddRelatedTables(false, "HW_IU", "HW_POLLSTATION", new ArrayList(), JoinType.Inner);
+            Assert.Empty(from.Tables);
+            Assert.True(from.ContainsTable(new QueryTable("HW_IU")));
         }
 
         [Fact]
