@@ -101,7 +101,7 @@ namespace Calrenix.Common
                 log.Info(string.Format("ConvertEnumPlaceholderToEnumStringValue called : enumStringValue={0} and enumTableName={1}", enumStringValue, enumTableName));
             }
 
-            // Added enumTable.Substring(2) to fix DWH-88 , as all table have 2 character at the start.
+            // Uses enumTableName.Substring(2), as all table have 2 character at the start.
             //E.g X_RPFORMATS. First X needs to be removed 
             // Load all the types from the  assembly and find the type from the respective Enum Namespace
 
