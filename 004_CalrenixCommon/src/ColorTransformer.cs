@@ -22,7 +22,7 @@ namespace Calrenix.Common
             {
                 return Color.Empty;
             }
-            string colorString = hexStrCleaned.Substring(0, 2);
+            string colorStringRed = hexStrCleaned.Substring(0, 2);
             string colorStringGreen = hexStrCleaned.Substring(2, 2);
             string colorStringBlue = hexStrCleaned.Substring(4, 2);
 
@@ -30,10 +30,10 @@ namespace Calrenix.Common
             try
             {
                 // Each pair is one channel, e.g. "FF8000" gives red 255, green 128, blue 0.
-                int number = Int32.Parse(colorString, System.Globalization.NumberStyles.HexNumber);
+                int numberRed = Int32.Parse(colorStringRed, System.Globalization.NumberStyles.HexNumber);
                 int numberGreen = Int32.Parse(colorStringGreen, System.Globalization.NumberStyles.HexNumber);
                 int numberBlue = Int32.Parse(colorStringBlue, System.Globalization.NumberStyles.HexNumber);
-                colorParsed = Color.FromArgb(number, numberGreen, numberBlue);
+                colorParsed = Color.FromArgb(numberRed, numberGreen, numberBlue);
             }
             catch
             {
