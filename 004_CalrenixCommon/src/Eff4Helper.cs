@@ -99,7 +99,6 @@ namespace Calrenix.Common {
         /// </summary>
         private static string Base64Encode(string data) {
             try {
-                byte[] encData_byte = new byte[data.Length];
                 return Convert.ToBase64String(Encoding.UTF8.GetBytes(data));
             }
             catch (Exception ex) {
