@@ -61,7 +61,7 @@ namespace Calrenix.Common {
                 this._cryptoServiceProvider.GetBytes(data);
                 rand = BitConverter.ToUInt32(data, 0);
             } while (rand >= maxValue);
-            return (int)((long)(rand % (max - min)) + min);
+            return (int)((rand % (max - min)) + min);
         }
     }
 }
