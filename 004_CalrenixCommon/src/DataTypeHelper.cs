@@ -125,8 +125,7 @@ namespace Calrenix.Common
         {
             // A new handler is made on every call; the mapping itself lives in
             // DataTypeBehaviourHandler.
-            DataTypeBehaviourHandler btHandler = new DataTypeBehaviourHandler();
-            return btHandler.GetDataTypeBehaviour(dataType);
+            return new DataTypeBehaviourHandler().GetDataTypeBehaviour(dataType);
         }
 
         /// <summary>

@@ -266,8 +266,7 @@ namespace Calrenix.Common {
         public static string PathPersonal() {
             string pathFull = PathFull();
             int pos = pathFull.LastIndexOf(@"/");
-            string pathPersonal =  string.Format("{0}/entry", pathFull.Remove(pos, pathFull.Length - pos));
-            return pathPersonal;
+            return string.Format("{0}/entry", pathFull.Remove(pos, pathFull.Length - pos));
         }
     }
 }

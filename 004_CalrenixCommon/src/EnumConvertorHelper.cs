@@ -109,9 +109,8 @@ namespace Calrenix.Common
 
             var argumentTypes = new[] { typeof(string) };
 
-            var result = enumClass.GetMethod(MethodNameConvertStringtoEnum, argumentTypes)
+            return enumClass.GetMethod(MethodNameConvertStringtoEnum, argumentTypes)
                                                      .Invoke(null, new object[] { enumStringValue });
-            return result;
         }
     }
 }

@@ -33,8 +33,7 @@ namespace Calrenix.Common {
 
             // Negative numbers give two's complement digits, e.g. -1 with width 2 gives
             // "FFFFFFFFFFFFFFFF".
-            StringBuilder result = new StringBuilder(String.Format("{0:x" + outputLength + "}", number));
-            return result.ToString().ToUpper();
+            return String.Format("{0:x" + outputLength + "}", number).ToUpper();
         }
 
         public static int HexToInt(string hexString){

@@ -39,8 +39,7 @@ namespace Calrenix.Common {
             StringBuilder builder = new StringBuilder();
             builder.Capacity = this._maxLength;
             for (int index = 0; index < length; index++) {
-                char randomCharacter = this.GetRandomCharacter();
-                builder.Append(randomCharacter);
+                builder.Append(this.GetRandomCharacter());
             }
             return builder.ToString();
         }
