@@ -38,10 +38,10 @@ namespace Calrenix.Common
             }
             // Math.Pow returns a double that is exactly 2^bitPosition for 0..30; at 31 the cast
             // overflows, so bitPosition is meant to stay within 0..30.
-            int val = (int)Math.Pow(2, bitPosition);
+            int mask = (int)Math.Pow(2, bitPosition);
             // Compares to the mask rather than to zero, so the result is true only when that
             // single bit is set, e.g. number 5, bit 2 gives 5 & 4 == 4.
-            return ((number & val) == val);
+            return ((number & mask) == mask);
         }
 
 
