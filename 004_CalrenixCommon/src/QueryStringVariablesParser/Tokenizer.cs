@@ -156,7 +156,7 @@ namespace Calrenix.Common.QueryStringVariablesParser {
         }
 
         private void IsCharOrDigitOrDollar() {
-            if ((!Char.IsLetterOrDigit(_lookAheadChar)) && (_lookAheadChar != Convert.ToChar(@"$"))) {
+            if ((!Char.IsLetterOrDigit(_lookAheadChar)) && (_lookAheadChar != '$')) {
                 throw new TokenizerException(string.Format("Invalid token {0} found.", _lookAheadChar));
             }
         }
