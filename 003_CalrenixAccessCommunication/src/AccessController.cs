@@ -173,7 +173,7 @@ namespace Calrenix.Access.Communication
             // the "name" attribute, so InitializeAttributes must run first.
             var polstationCondition = new ComparisonCondition
             {
-                FieldDot = (string)new GuidDot("bb779783-47a1-4eae-9b38-c96fcca46fde.52f21900-c52f-4772-8e1f-6811bbe48f6f")
+                FieldDot = new GuidDot("bb779783-47a1-4eae-9b38-c96fcca46fde.52f21900-c52f-4772-8e1f-6811bbe48f6f")
                     .Dot("9763fb28-ff57-44f9-9721-ab3e7be0ceb1"),
                 Value = GlobalAccessInstanceHolder.Config.PollingStation
             };

@@ -90,7 +90,7 @@ namespace Calrenix.Access.Communication
             // Appends the uppercased suffix but returns the suffix as passed in; a null suffix
             // throws NullReferenceException.
             message.Message += suffix.ToUpper();
-            return suffix.ToString();
+            return suffix;
         }
 
         public static string RemoveMessageSuffix(string message)
