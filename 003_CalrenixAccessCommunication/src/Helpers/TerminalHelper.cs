@@ -128,8 +128,7 @@ namespace Calrenix.Access.Communication.Helpers
           }
         }
 
-        var webserviceCaller = WebserviceCaller.Instance;
-        SaveFirmwareVersionResponse response = (webserviceCaller.CallWebservice(request)) as SaveFirmwareVersionResponse;
+        SaveFirmwareVersionResponse response = WebserviceCaller.Instance.CallWebservice(request) as SaveFirmwareVersionResponse;
         if (response != null)
         {
           resultVerions = response.ErrorMessages;

@@ -77,12 +77,11 @@ namespace Calrenix.Access.Communication.States
         #endregion
 
         private static DaylightSavingTimeCommandData_IntelligentUnitData CreateUnitDaylightSavingTime(TimeSyncCommandData_IntelligentUnitData unitData) {
-            var daylightSavingTimeCommandData_IntelligentUnitData = new DaylightSavingTimeCommandData_IntelligentUnitData {
+            return new DaylightSavingTimeCommandData_IntelligentUnitData {
                 IpAddress = unitData.IpAddress,
                 IsDST = unitData.IsDST,
                 DaylightSavingTime = unitData.DaylightSaving                                                                                                
             };
-            return daylightSavingTimeCommandData_IntelligentUnitData;
         }
 
         #region private classes
