@@ -52,11 +52,11 @@ namespace Calrenix.Access.Communication.Helpers
       return false;
     }
 
-    private static bool VerifyEthernetVersion(string[] engineParts)
+    private static bool VerifyEthernetVersion(string[] ethernetParts)
     {
-      if (engineParts[0] == HardwareEtherIdent && engineParts[1] == EngineEtherTypeIdent)
+      if (ethernetParts[0] == HardwareEtherIdent && ethernetParts[1] == EngineEtherTypeIdent)
       {
-        int mainVersion = engineParts[3].Contains("rc") ? Convert.ToInt32(Regex.Match(engineParts[3], "\\d+").Value) : int.Parse(engineParts[3]);
+        int mainVersion = ethernetParts[3].Contains("rc") ? Convert.ToInt32(Regex.Match(ethernetParts[3], "\\d+").Value) : int.Parse(ethernetParts[3]);
         if (mainVersion >= MainEtherVersionIdent)
         {
           return true;
@@ -88,7 +88,7 @@ namespace Calrenix.Access.Communication.Helpers
     /// </summary>
     public static string[] UpdateTerminalVerion(string versionString, string ipAddress)
     {
-      string[] resultVerions = null;
+      string[] errorMessages = null;
       string[] versions = versionString.Split(';');
 
       // Split always returns at least one element, so the request is always sent.
@@ -131,10 +131,10 @@ namespace Calrenix.Access.Communication.Helpers
         SaveFirmwareVersionResponse response = WebserviceCaller.Instance.CallWebservice(request) as SaveFirmwareVersionResponse;
         if (response != null)
         {
-          resultVerions = response.ErrorMessages;
+          errorMessages = response.ErrorMessages;
         }
       }
-      return resultVerions;
+      return errorMessages;
     }
   }
 }

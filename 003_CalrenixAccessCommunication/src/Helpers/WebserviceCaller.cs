@@ -82,10 +82,10 @@ namespace Calrenix.Access.Communication.Helpers
     /// </summary>
     private static void SerializeToLog(Object o)
     {
-      XmlSerializer respSer = new XmlSerializer(o.GetType());
+      XmlSerializer serializer = new XmlSerializer(o.GetType());
       using(StringWriter sw = new StringWriter())
       {
-        respSer.Serialize(sw, o);
+        serializer.Serialize(sw, o);
         log.Debug(sw.ToString());
       }
     }

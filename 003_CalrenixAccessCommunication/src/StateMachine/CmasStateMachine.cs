@@ -452,12 +452,12 @@ namespace Calrenix.Access.Communication.StateMachine
                         }
                     }
                 }
-                catch (Exception tAbort)
+                catch (Exception exception)
                 {
                     // When the token is cancelled or the thread is aborted, the exception is
                     // swallowed so that shutdown goes quietly. Any other exception goes up to the
                     // caller.
-                    if (token.IsCancellationRequested || tAbort is ThreadAbortException)
+                    if (token.IsCancellationRequested || exception is ThreadAbortException)
                     {
                         log.Debug("Access threads are being forcefully closed.");
                     }
@@ -565,7 +565,7 @@ namespace Calrenix.Access.Communication.StateMachine
 
                 // The reply is cleared before it is passed on. OnReceive can then store the next
                 // reply, and the same reply is never handled twice.
-                string temp = _currentReply;
+                string reply = _currentReply;
                 
                 _currentReply = null;
                 
@@ -573,12 +573,12 @@ namespace Calrenix.Access.Communication.StateMachine
                 {
                     // A suffix mismatch is only logged. The reply is still handed to the current
                     // message without its suffix.
-                    if (MessageCounter.GetMessageSuffix(_currentMessage.Message) != MessageCounter.GetMessageSuffix(temp) && isWarnEnabled)
+                    if (MessageCounter.GetMessageSuffix(_currentMessage.Message) != MessageCounter.GetMessageSuffix(reply) && isWarnEnabled)
                     {
-                        log.WarnFormat("Statemachine: {0} | Received reply '{1}', but last message sent was {2}", _ipAddress, temp, _currentMessage.Message);     
+                        log.WarnFormat("Statemachine: {0} | Received reply '{1}', but last message sent was {2}", _ipAddress, reply, _currentMessage.Message);     
                     }
                 
-                    _currentMessage.ReturnMessage = MessageCounter.RemoveMessageSuffix(temp);
+                    _currentMessage.ReturnMessage = MessageCounter.RemoveMessageSuffix(reply);
                 }
             }
             
@@ -674,9 +674,9 @@ namespace Calrenix.Access.Communication.StateMachine
                         log.DebugFormat("Statemachine: {0} | HandleNextCommand: Executing new command", _ipAddress);
                     }
 
-                    IState temp = _stateQueue.Dequeue();
-                    SetCurrentState(temp.State);
-                    temp.Execute();
+                    IState nextState = _stateQueue.Dequeue();
+                    SetCurrentState(nextState.State);
+                    nextState.Execute();
                 }
             }
         }

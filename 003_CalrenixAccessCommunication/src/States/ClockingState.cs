@@ -206,8 +206,8 @@ namespace Calrenix.Access.Communication.States
                 if (!IsOnline())
                 {
                     SetOnline();
-                    OnlineState _state = new OnlineState(this.StateMachine, IpAddress, this.End, Abort);
-                    _state.Execute();
+                    OnlineState onlineState = new OnlineState(this.StateMachine, IpAddress, this.End, Abort);
+                    onlineState.Execute();
                 }
                 else
                 {

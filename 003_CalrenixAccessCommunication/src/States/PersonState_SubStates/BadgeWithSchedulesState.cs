@@ -58,12 +58,12 @@ namespace Calrenix.Access.Communication.States.PersonState_SubStates
         private void SendNextSchedule() {
             if (_currentScheduleIndex < _badgeData.Schedules.Length) {
                 SubState = SubStates.Schedule;
-                var state1 = new ScheduleState(StateMachine, IpAddress, _badgeData, _currentScheduleIndex,
+                var scheduleState = new ScheduleState(StateMachine, IpAddress, _badgeData, _currentScheduleIndex,
                     SwitchToNextSubstate, Abort);
                 // The index advances before Execute, because the acknowledgement may call back
                 // into SendNextSchedule.
                 _currentScheduleIndex++;
-                state1.Execute();
+                scheduleState.Execute();
             } else {
                 SendBadgeEndState();
             }
