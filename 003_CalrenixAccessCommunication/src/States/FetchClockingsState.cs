@@ -57,8 +57,7 @@ namespace Calrenix.Access.Communication.States
         private string _messageCounter;
 
         /// <summary>
-        /// Never assigned in the shown code, so ReturnFromSentOnline always ends this state
-        /// directly.
+        /// Never assigned, so ReturnFromSentOnline always ends this state directly.
         /// </summary>
         private IState _terminalRetriesState;
         private IState _onlineState;
