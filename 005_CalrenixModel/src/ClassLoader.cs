@@ -56,7 +56,7 @@ namespace Calrenix.Model
 		{
 			// A missing key passes null to GetParts, which then throws a NullReferenceException on
 			// Split.
-			GetParts((string)System.Configuration.ConfigurationManager.AppSettings[keyName], out assemblyName, out className);
+			GetParts(System.Configuration.ConfigurationManager.AppSettings[keyName], out assemblyName, out className);
 		}
 
         /// <summary>
