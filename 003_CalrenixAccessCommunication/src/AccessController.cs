@@ -146,14 +146,14 @@ namespace Calrenix.Access.Communication
             catch (Exception ex)
             {
                 if (isErrorEnabled)
-                    log.Error(string.Format("Error during Access initialization, will try again in {0} seconds: {1}", 60, ex.Message));
+                    log.Error(string.Format("Error during Access initialization, will try again in {0} seconds: {1}", RetryInterval, ex.Message));
 
                 // Any failure, including from ServiceHelper or ResetVariables, retries the whole
                 // initialization after 60 seconds. The next attempt clears the state machines added
                 // by the failed one from listOfStatemachines.
                 _isInitialized = false;
                 GlobalNetworkInstanceHolder.UdpServer.Stop();
-                new InitializationRetryTimer().Retry(60, InitializeController);
+                new InitializationRetryTimer().Retry(RetryInterval, InitializeController);
             }
         }
 
