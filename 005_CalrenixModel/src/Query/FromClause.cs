@@ -130,15 +130,11 @@ namespace Calrenix.Model.Query {
 				NextCategory();
 			}
 
-			// Tables are built from names only, with DisplayName set to the table name as AddTable
-			// does, so RemoveTable matches stand-alone tables added by name.
-			QueryTable baseTable = new QueryTable();
-			baseTable.TableName = baseTableName;
-			baseTable.DisplayName = baseTableName;
+			// Tables are built from names only; the one-name constructor sets DisplayName to the table
+			// name as AddTable does, so RemoveTable matches stand-alone tables added by name.
+			QueryTable baseTable = new QueryTable(baseTableName);
 
-			QueryTable targetTable = new QueryTable();
-			targetTable.TableName = targetTableName;
-			targetTable.DisplayName = targetTableName;
+			QueryTable targetTable = new QueryTable(targetTableName);
 
 			RemoveTable(baseTable);
 			RemoveTable(targetTable);
@@ -162,13 +158,9 @@ namespace Calrenix.Model.Query {
 			}
 
 			// Query overloads build tables the same way and pass the queries on to the relation.
-			QueryTable baseTable = new QueryTable();
-			baseTable.TableName = baseTableName;
-			baseTable.DisplayName = baseTableName;
+			QueryTable baseTable = new QueryTable(baseTableName);
 
-			QueryTable targetTable = new QueryTable();
-			targetTable.TableName = targetTableName;
-			targetTable.DisplayName = targetTableName;
+			QueryTable targetTable = new QueryTable(targetTableName);
 
 			RemoveTable(baseTable);
 			RemoveTable(targetTable);
@@ -190,13 +182,9 @@ namespace Calrenix.Model.Query {
 				NextCategory();
 			}
 
-			QueryTable baseTable = new QueryTable();
-			baseTable.TableName = baseTableName;
-			baseTable.DisplayName = baseTableName;
+			QueryTable baseTable = new QueryTable(baseTableName);
 
-			QueryTable targetTable = new QueryTable();
-			targetTable.TableName = targetTableName;
-			targetTable.DisplayName = targetTableName;
+			QueryTable targetTable = new QueryTable(targetTableName);
 
 			RemoveTable(baseTable);
 			RemoveTable(targetTable);
@@ -219,13 +207,9 @@ namespace Calrenix.Model.Query {
 				NextCategory();
 			}
 
-			QueryTable baseTable = new QueryTable();
-			baseTable.TableName = baseTableName;
-			baseTable.DisplayName = baseTableName;
+			QueryTable baseTable = new QueryTable(baseTableName);
 
-			QueryTable targetTable = new QueryTable();
-			targetTable.TableName = targetTableName;
-			targetTable.DisplayName = targetTableName;
+			QueryTable targetTable = new QueryTable(targetTableName);
 
 			RemoveTable(baseTable);
 			RemoveTable(targetTable);
