@@ -11,10 +11,6 @@ namespace Calrenix.Model.Query
 	public abstract class ConditionClauseBase{
 
 		#region FIELDS
-		/// <summary>
-		/// Conditions is not created in the constructor, so GetHashCode throws until it is
-		/// assigned.
-		/// </summary>
 		private ArrayList _conditionGroups;
 		ArrayList _conditions;
 		private ConditionGroupOperation _operation;
@@ -58,6 +54,7 @@ namespace Calrenix.Model.Query
 		#region CONSTRUCTORS
 		public ConditionClauseBase() {
 			ConditionGroups = new ArrayList();
+			Conditions = new ArrayList();
 		}
 		#endregion CONSTRUCTORS
 	}
